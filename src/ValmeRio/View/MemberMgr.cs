@@ -16,7 +16,7 @@ using System.IO;
 
 namespace ValmeRio.View
 {
-    public partial class MemberMgr : ValmeRio.BaseView
+    public partial class MemberMgr : BaseView
     {
         ValmeRio.WebService.Service Proxy = Call.Proxy;
 

@@ -29,9 +29,9 @@ namespace ValmeRio.WebService {
         }
         
         private void OnGoods_DeleteOperationCompleted(object arg) {
-            if ((this.os != null)) {
+            if ((this.Goods_DeleteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.os(this, new Goods_DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Goods_DeleteCompleted(this, new Goods_DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -56,9 +56,9 @@ namespace ValmeRio.WebService {
         }
         
         private void OnGoods_ExistOperationCompleted(object arg) {
-            if ((this.ot != null)) {
+            if ((this.Goods_ExistCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ot(this, new Goods_ExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Goods_ExistCompleted(this, new Goods_ExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -87,9 +87,9 @@ namespace ValmeRio.WebService {
         }
         
         private void OnCent_View_GetList_SortOperationCompleted(object arg) {
-            if ((this.ou != null)) {
+            if ((this.Cent_View_GetList_SortCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ou(this, new Cent_View_GetList_SortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Cent_View_GetList_SortCompleted(this, new Cent_View_GetList_SortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -118,9 +118,9 @@ namespace ValmeRio.WebService {
         }
         
         private void OnCent_View_GetList_Sort1OperationCompleted(object arg) {
-            if ((this.ov != null)) {
+            if ((this.Cent_View_GetList_Sort1Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ov(this, new Cent_View_GetList_Sort1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Cent_View_GetList_Sort1Completed(this, new Cent_View_GetList_Sort1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,9 +151,9 @@ namespace ValmeRio.WebService {
         }
         
         private void OnCent_View_GetList_Sort37OperationCompleted(object arg) {
-            if ((this.ow != null)) {
+            if ((this.Cent_View_GetList_Sort37Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ow(this, new Cent_View_GetList_Sort37CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Cent_View_GetList_Sort37Completed(this, new Cent_View_GetList_Sort37CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -178,9 +178,9 @@ namespace ValmeRio.WebService {
         }
         
         private void OnCent_View_SUMOperationCompleted(object arg) {
-            if ((this.ox != null)) {
+            if ((this.Cent_View_SUMCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ox(this, new Cent_View_SUMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Cent_View_SUMCompleted(this, new Cent_View_SUMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace ValmeRio.WebService {
         }
         
         private void OnCent_View_GetModelOperationCompleted(object arg) {
-            if ((this.oy != null)) {
+            if ((this.Cent_View_GetModelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oy(this, new Cent_View_GetModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Cent_View_GetModelCompleted(this, new Cent_View_GetModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -232,9 +232,9 @@ namespace ValmeRio.WebService {
         }
         
         private void OnCent_DeleteOperationCompleted(object arg) {
-            if ((this.oz != null)) {
+            if ((this.Cent_DeleteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oz(this, new Cent_DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Cent_DeleteCompleted(this, new Cent_DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -263,9 +263,9 @@ namespace ValmeRio.WebService {
         }
         
         private void OnOper_StatisticsOperationCompleted(object arg) {
-            if ((this.pa != null)) {
+            if ((this.Oper_StatisticsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pa(this, new Oper_StatisticsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Oper_StatisticsCompleted(this, new Oper_StatisticsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -288,9 +288,9 @@ namespace ValmeRio.WebService {
         }
         
         private void OnConfig_GetOperationCompleted(object arg) {
-            if ((this.pb != null)) {
+            if ((this.Config_GetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pb(this, new Config_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Config_GetCompleted(this, new Config_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -315,9 +315,9 @@ namespace ValmeRio.WebService {
         }
         
         private void OnConfig_SetOperationCompleted(object arg) {
-            if ((this.pc != null)) {
+            if ((this.Config_SetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pc(this, new Config_SetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Config_SetCompleted(this, new Config_SetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -346,9 +346,9 @@ namespace ValmeRio.WebService {
         }
         
         private void OnArrearage_View_GetList_SortOperationCompleted(object arg) {
-            if ((this.pd != null)) {
+            if ((this.Arrearage_View_GetList_SortCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pd(this, new Arrearage_View_GetList_SortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Arrearage_View_GetList_SortCompleted(this, new Arrearage_View_GetList_SortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -8,26 +8,6 @@ namespace ValmeRio.WebService {
     
     public partial class Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        public event Cent_View_GetList_SortCompletedEventHandler Cent_View_GetList_SortCompleted;
-        
-        public event Cent_View_GetList_Sort1CompletedEventHandler Cent_View_GetList_Sort1Completed;
-        
-        public event Cent_View_GetList_Sort37CompletedEventHandler Cent_View_GetList_Sort37Completed;
-        
-        public event Cent_View_SUMCompletedEventHandler Cent_View_SUMCompleted;
-        
-        public event Cent_View_GetModelCompletedEventHandler Cent_View_GetModelCompleted;
-        
-        public event Cent_DeleteCompletedEventHandler Cent_DeleteCompleted;
-        
-        public event Oper_StatisticsCompletedEventHandler Oper_StatisticsCompleted;
-        
-        public event Config_GetCompletedEventHandler Config_GetCompleted;
-        
-        public event Config_SetCompletedEventHandler Config_SetCompleted;
-        
-        public event Arrearage_View_GetList_SortCompletedEventHandler Arrearage_View_GetList_SortCompleted;
-        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Android_Consume_Delete", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
         public string Android_Consume_Delete(int ID) {

@@ -7,10 +7,6 @@ using System.Xml.Serialization;
 namespace ValmeRio.WebService
 {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1055.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name = "ServiceSoap", Namespace = "http://cx.org/")]
     public partial class Service : System.Web.Services.Protocols.SoapHttpClientProtocol
     {
         /// <remarks/>

@@ -7,65 +7,7 @@ namespace ValmeRio.WebService {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1055.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServiceSoap", Namespace="http://cx.org/")]
     public partial class Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        /// <remarks/>
-        public event Android_iProvince_GetCompletedEventHandler Android_iProvince_GetCompleted;
-        
-        /// <remarks/>
-        public event Android_iCity_GetCompletedEventHandler Android_iCity_GetCompleted;
-        
-        /// <remarks/>
-        public event Android_iArea_GetCompletedEventHandler Android_iArea_GetCompleted;
-        
-        /// <remarks/>
-        public event Android_TestCompletedEventHandler Android_TestCompleted;
-        
-        /// <remarks/>
-        public event Android_GetTodayNewCompletedEventHandler Android_GetTodayNewCompleted;
-        
-        /// <remarks/>
-        public event Android_GetTodayReChargeCompletedEventHandler Android_GetTodayReChargeCompleted;
-        
-        /// <remarks/>
-        public event Android_Consume_View_GetList_SortCompletedEventHandler Android_Consume_View_GetList_SortCompleted;
-        
-        /// <remarks/>
-        public event Android_Consume_View_GetList_Sort37CompletedEventHandler Android_Consume_View_GetList_Sort37Completed;
-        
-        /// <remarks/>
-        public event Android_MemberRecharge_View_GetList_SortCompletedEventHandler Android_MemberRecharge_View_GetList_SortCompleted;
-        
-        /// <remarks/>
-        public event Android_MemberRecharge_View_GetList_Sort37CompletedEventHandler Android_MemberRecharge_View_GetList_Sort37Completed;
-        
-        /// <remarks/>
-        public event Android_ReturnMoneyCompletedEventHandler Android_ReturnMoneyCompleted;
-        
-        /// <remarks/>
-        public event Android_Procedure_ConsumeOilAndReturnMoneyCompletedEventHandler Android_Procedure_ConsumeOilAndReturnMoneyCompleted;
-        
-        /// <remarks/>
-        public event Android_Table_CountCompletedEventHandler Android_Table_CountCompleted;
-        
-        /// <remarks/>
-        public event Arrearage_View_GetList_Sort1CompletedEventHandler Arrearage_View_GetList_Sort1Completed;
-        
-        /// <remarks/>
-        public event Arrearage_View_GetList_Sort37CompletedEventHandler Arrearage_View_GetList_Sort37Completed;
-        
-        /// <remarks/>
-        public event Arrearage_View_SUMCompletedEventHandler Arrearage_View_SUMCompleted;
-        
-        /// <remarks/>
-        public event Arrearage_View_GetModelCompletedEventHandler Arrearage_View_GetModelCompleted;
-        
-        /// <remarks/>
-        public event Bonuses_View_GetList_SortCompletedEventHandler Bonuses_View_GetList_SortCompleted;
 
         private void OnAndroid_iProvince_GetOperationCompleted(object arg) {
             if ((this.Android_iProvince_GetCompleted != null)) {
@@ -515,22 +457,22 @@ namespace ValmeRio.WebService {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Arrearage_View_GetList_Sort37", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
-        public System.Data.DataTable Arrearage_View_GetList_Sort37(int Top, string strWhere, string filedOrder, int stratCount) {
+        public System.Data.DataTable Arrearage_View_GetList_Sort37(int Top, string strWhere, string filedOrder, int startCount) {
             object[] results = this.Invoke("Arrearage_View_GetList_Sort37", new object[] {
                         Top,
                         strWhere,
                         filedOrder,
-                        stratCount});
+                        startCount});
             return ((System.Data.DataTable)(results[0]));
         }
         
         /// <remarks/>
-        public void Arrearage_View_GetList_Sort37Async(int Top, string strWhere, string filedOrder, int stratCount) {
-            this.Arrearage_View_GetList_Sort37Async(Top, strWhere, filedOrder, stratCount, null);
+        public void Arrearage_View_GetList_Sort37Async(int Top, string strWhere, string filedOrder, int startCount) {
+            this.Arrearage_View_GetList_Sort37Async(Top, strWhere, filedOrder, startCount, null);
         }
         
         /// <remarks/>
-        public void Arrearage_View_GetList_Sort37Async(int Top, string strWhere, string filedOrder, int stratCount, object userState) {
+        public void Arrearage_View_GetList_Sort37Async(int Top, string strWhere, string filedOrder, int startCount, object userState) {
             if ((this.Arrearage_View_GetList_Sort37OperationCompleted == null)) {
                 this.Arrearage_View_GetList_Sort37OperationCompleted = new System.Threading.SendOrPostCallback(this.OnArrearage_View_GetList_Sort37OperationCompleted);
             }
@@ -538,7 +480,7 @@ namespace ValmeRio.WebService {
                         Top,
                         strWhere,
                         filedOrder,
-                        stratCount}, this.Arrearage_View_GetList_Sort37OperationCompleted, userState);
+                        startCount}, this.Arrearage_View_GetList_Sort37OperationCompleted, userState);
         }
 
         private void OnArrearage_View_GetList_Sort37OperationCompleted(object arg) {

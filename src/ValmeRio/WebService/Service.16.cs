@@ -789,5 +789,12 @@ namespace ValmeRio.WebService {
             this.InvokeAsync("iUnit_Add", new object[] {
                         strList}, this.iUnit_AddOperationCompleted, userState);
         }
+        
+        private void OniUnit_AddOperationCompleted(object arg) {
+            if ((this.iUnit_AddCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.iUnit_AddCompleted(this, new iUnit_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

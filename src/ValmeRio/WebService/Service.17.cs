@@ -806,5 +806,21 @@ namespace ValmeRio.WebService {
             // This forwards with no userState, so overlapping shop reads cannot be told apart.
             this.Android_Shop_GetModelAsync(ID, null);
         }
+        
+        /// <remarks/>
+        public void Android_Shop_GetModelAsync(int ID, object userState) {
+            if ((this.Android_Shop_GetModelOperationCompleted == null)) {
+                this.Android_Shop_GetModelOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAndroid_Shop_GetModelOperationCompleted);
+            }
+            this.InvokeAsync("Android_Shop_GetModel", new object[] {
+                        ID}, this.Android_Shop_GetModelOperationCompleted, userState);
+        }
+        
+        private void OnAndroid_Shop_GetModelOperationCompleted(object arg) {
+            if ((this.Android_Shop_GetModelCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Android_Shop_GetModelCompleted(this, new Android_Shop_GetModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

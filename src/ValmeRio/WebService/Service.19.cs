@@ -37,7 +37,7 @@ namespace ValmeRio.WebService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/Android_Member_GetList", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Android_Member_GetList", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string Android_Member_GetList(string where) {
             // Invoke blocks until the reply arrives. It throws a SoapException when the server
             // returns a fault, and a WebException when the transport fails. The where text is sent
@@ -79,7 +79,7 @@ namespace ValmeRio.WebService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/Android_Member_View_GetList", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Android_Member_View_GetList", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string Android_Member_View_GetList(string strWhere) {
             // strWhere is passed to the service unchanged, as with the where parameter above.
             object[] results = this.Invoke("Android_Member_View_GetList", new object[] {
@@ -110,7 +110,7 @@ namespace ValmeRio.WebService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/Android_Member_GetList_Array", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Android_Member_GetList_Array", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string Android_Member_GetList_Array(string where) {
             // The parameter order in this array must match the order the service expects, because
             // the serializer maps the values to the request elements by position.
@@ -142,7 +142,7 @@ namespace ValmeRio.WebService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/Android_Member_GetList_Array37", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Android_Member_GetList_Array37", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string Android_Member_GetList_Array37(int Count, string where) {
             // Count and where go in that order. Swapping the two values here would send the wrong
             // data to the service even if the method still compiled.
@@ -177,7 +177,7 @@ namespace ValmeRio.WebService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/Android_Member_GetModel", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Android_Member_GetModel", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string Android_Member_GetModel(int ID) {
             // The ID is sent as an xs:int. Only the service decides what happens for zero or an
             // unknown ID.
@@ -209,7 +209,7 @@ namespace ValmeRio.WebService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/Android_Member_GetModel_ByNumber", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Android_Member_GetModel_ByNumber", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string Android_Member_GetModel_ByNumber(string Number, string OnlyCard) {
             // Number and OnlyCard are sent as two separate elements. A null string is left out of
             // the request rather than sent as an empty element.
@@ -242,7 +242,7 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/Android_Member_View_GetModel", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Android_Member_View_GetModel", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
         public string Android_Member_View_GetModel(int ID) {
             // This call needs the FSoapHeaderValue header just like the others. Attribute order
@@ -276,7 +276,7 @@ namespace ValmeRio.WebService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/Android_Member_View_GetModel_ByNumber", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Android_Member_View_GetModel_ByNumber", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string Android_Member_View_GetModel_ByNumber(string Number, string OnlyCard) {
             // This takes the same two lookup keys as Android_Member_GetModel_ByNumber but calls
             // the view operation instead.
@@ -309,7 +309,7 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/Android_Member_Add", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Android_Member_Add", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
         public string Android_Member_Add(int id, int shopid, int classid, string number, string name, string birthday, bool lunarcalendar, string lastdate, string createdate, string mtel, string tel, string password, string remark, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] photo, decimal fare, decimal cent, string onlycard, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<int> operid, int state, string custom1, string custom2, string custom3, string custom4, string custom5, string custom6, int pid, decimal sumcent, decimal parfare, decimal arrearage) {
             // The 29 values must stay in exactly the order of the parameter list. The photo is
@@ -413,7 +413,7 @@ namespace ValmeRio.WebService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/Android_Member_Update_Safety", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Android_Member_Update_Safety", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string Android_Member_Update_Safety(Model_Member model) {
             // The whole Model_Member object is serialized into the request, so every public field
             // it exposes is sent.
@@ -444,7 +444,7 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/Android_Member_Lose", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Android_Member_Lose", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
         public string Android_Member_Lose(int ID, int states) {
             // ID and states are both ints. Only the service gives meaning to the values of states.
@@ -478,7 +478,7 @@ namespace ValmeRio.WebService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/Android_Member_Delete", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Android_Member_Delete", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string Android_Member_Delete(int ID) {
             // This call is blocking. The delete is final on this side once the service replies;
             // the client has no undo.
@@ -510,7 +510,7 @@ namespace ValmeRio.WebService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/Android_Member_View_GetList_Sort", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Android_Member_View_GetList_Sort", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string Android_Member_View_GetList_Sort(int Top, string strWhere, string filedOrder) {
             // Top, strWhere and filedOrder are passed in this order. filedOrder is sent as text
             // without any check on this side.
@@ -546,7 +546,7 @@ namespace ValmeRio.WebService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/Android_Member_Exist_OnlyCard", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Android_Member_Exist_OnlyCard", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string Android_Member_Exist_OnlyCard(string OnlyCard) {
             // This checks the card value against the service. The answer comes back as text rather
             // than as a bool.
@@ -577,7 +577,7 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/Android_Member_Exist_Number", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Android_Member_Exist_Number", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
         public string Android_Member_Exist_Number(string Number) {
             // This checks the member number. As with OnlyCard, the answer is a string, and the
@@ -609,7 +609,7 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/Android_Member_Get_State", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Android_Member_Get_State", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
         public string Android_Member_Get_State(int MemberID) {
             // MemberID is sent as an xs:int, and the status comes back as text.
@@ -641,7 +641,7 @@ namespace ValmeRio.WebService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/Android_Member_Clear_OnlyCard", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Android_Member_Clear_OnlyCard", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string Android_Member_Clear_OnlyCard(string OnlyCard) {
             // This changes data on the service side. If it is called twice with the same card, the
             // outcome depends only on the service.

@@ -1,0 +1,40 @@
+#!/usr/bin/env bash
+# The README's test command: installs what is missing, builds, starts MariaDB, the stand-in
+# server and a virtual display, runs the tests and prints "N passed, N failed".
+set -e
+cd "$(dirname "$0")/.."
+ROOT=$PWD
+bash scripts/install.sh
+dotnet build ValmeRio.sln -c Debug -nologo -v q
+source scripts/services.sh
+trap stop_services EXIT
+start_db
+reset_db
+start_server
+if [ -z "$DISPLAY" ] || [ -n "$CI" ]; then
+  Xvfb :97 -screen 0 1280x900x24 -nolisten tcp >/dev/null 2>&1 &
+  XVFB_PID=$!
+  trap 'stop_services; kill $XVFB_PID 2>/dev/null' EXIT
+  export DISPLAY=:97
+  sleep 1
+fi
+export MONO_IOMAP=all
+export XDG_CONFIG_HOME="$ROOT/.run/test-home"
+export VALMERIO_CARD="$ROOT/.run/test-home/card.txt"
+export VALMERIO_TICKETS="$ROOT/.run/test-home/tickets"
+rm -rf "$XDG_CONFIG_HOME"; mkdir -p "$XDG_CONFIG_HOME"
+RUNNER=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+OUT="$ROOT/.run/xunit.log"
+set +e
+mono "$RUNNER" tests/ValmeRio.Tests/bin/Debug/net48/ValmeRio.Tests.dll -parallel none -noshadow 2>&1 | tee "$OUT"
+RC=${PIPESTATUS[0]}
+set -e
+SUMMARY=$(grep -E 'Total: [0-9]+' "$OUT" | tail -1)
+TOTAL=$(echo "$SUMMARY" | sed -E 's/.*Total: ([0-9]+).*/\1/')
+FAILED=$(echo "$SUMMARY" | sed -E 's/.*Failed: ([0-9]+).*/\1/')
+ERRORS=$(echo "$SUMMARY" | sed -E 's/.*Errors: ([0-9]+).*/\1/')
+SKIPPED=$(echo "$SUMMARY" | sed -E 's/.*Skipped: ([0-9]+).*/\1/')
+[ -n "$TOTAL" ] || { echo "0 passed, 1 failed"; exit 1; }
+FAILED=$((FAILED + ERRORS))
+echo "$((TOTAL - FAILED - SKIPPED)) passed, $FAILED failed"
+[ "$RC" -eq 0 ] && [ "$FAILED" -eq 0 ] && [ "$TOTAL" -gt 0 ]

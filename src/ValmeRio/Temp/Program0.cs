@@ -1,0 +1,1 @@
+namespace ValmeRio { static class Program0 { static void Main() { } } }

@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace ValmeRio.View
+{
+    public class CentExchangeMgr : BaseView
+    {
+        public CentExchangeMgr()
+        {
+        }
+
+    }
+}

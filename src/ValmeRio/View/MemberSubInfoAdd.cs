@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace ValmeRio.View
+{
+    public class MemberSubInfoAdd : Form
+    {
+        public MemberSubInfoAdd(ViewMode mode, int id, WebService.Model_Member parent)
+        {
+        }
+
+    }
+}
