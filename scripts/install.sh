@@ -2,7 +2,7 @@
 # Installs what the build, the program and the tests need and this machine lacks (Debian).
 set -e
 need=()
-for p in mono-complete xvfb xauth libgdiplus fonts-wqy-microhei mariadb-server mariadb-client; do
+for p in mono-complete xvfb xauth libgdiplus fonts-wqy-microhei mariadb-server mariadb-client curl; do
   dpkg -s "$p" >/dev/null 2>&1 || need+=("$p")
 done
 if [ ${#need[@]} -gt 0 ]; then

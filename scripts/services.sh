@@ -60,11 +60,14 @@ EOF
 reset_db() { _vr_load_db; }
 
 start_server() {
-  local exe="$VALMERIO_ROOT/stubs/Server/bin/Server.exe" i
-  [ -f "$exe" ] || { echo "build first: dotnet build stubs/Server/Server.csproj" >&2; return 1; }
+  local out="$VALMERIO_ROOT/stubs/Server/bin/Debug/net48" app="$VALMERIO_RUN/server" i
   mkdir -p "$VALMERIO_RUN"
   if curl -sf "http://127.0.0.1:$VALMERIO_PORT/Service.asmx?wsdl" >/dev/null 2>&1; then return 0; fi
-  mono "$exe" --port "$VALMERIO_PORT" --db "$VALMERIO_DB" >"$VALMERIO_RUN/server.log" 2>&1 &
+  dotnet build "$VALMERIO_ROOT/stubs/Server/Server.csproj" -c Debug -nologo -v q >"$VALMERIO_RUN/server-build.log" 2>&1 ||
+    { cat "$VALMERIO_RUN/server-build.log" >&2; return 1; }
+  # Run from a copy: ASP.NET reloads its domain when its files change, and mono may crash doing so.
+  rm -rf "$app" && cp -r "$out" "$app" || return 1
+  (cd "$VALMERIO_RUN" && exec mono "$app/ValmeRio.Server.exe" --port "$VALMERIO_PORT" --db "$VALMERIO_DB") >"$VALMERIO_RUN/server.log" 2>&1 &
   echo $! > "$VALMERIO_RUN/server.pid"
   for i in $(seq 1 120); do
     curl -sf "http://127.0.0.1:$VALMERIO_PORT/Service.asmx?wsdl" >/dev/null 2>&1 && return 0
