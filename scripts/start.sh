@@ -14,5 +14,5 @@ if [ -z "$DISPLAY" ]; then
   sleep 1
   echo "no display: the program runs on the virtual display :99"
 fi
-export MONO_IOMAP=all
+export MONO_IOMAP=all LANG=zh_CN.UTF-8
 exec mono src/ValmeRio/bin/Debug/net48/ValmeRio.exe

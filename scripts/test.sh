@@ -18,7 +18,7 @@ if [ -z "$DISPLAY" ] || [ -n "$CI" ]; then
   export DISPLAY=:97
   sleep 1
 fi
-export MONO_IOMAP=all
+export MONO_IOMAP=all LANG=zh_CN.UTF-8
 export XDG_CONFIG_HOME="$ROOT/.run/test-home"
 export VALMERIO_CARD="$ROOT/.run/test-home/card.txt"
 export VALMERIO_TICKETS="$ROOT/.run/test-home/tickets"

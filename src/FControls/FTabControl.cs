@@ -229,10 +229,12 @@ namespace FControls
             SuperTabItem tabitem = this.FindView(targetType);
             if (tabitem == null) return true;
             if (!tabitem.CloseButtonVisible) return false;
+            // The view is taken before Close, which disposes it when the close goes on.
+            BaseView view = this.FindView(tabitem);
             tabitem.Close();
             // CancelClose is read after Close, because the tab close handler and OnFormClosing set
             // it during that call.
-            return !this.FindView(tabitem).CancelClose;
+            return !view.CancelClose;
         }
         public Boolean Close(SuperTabItem targetTabItem)
         {

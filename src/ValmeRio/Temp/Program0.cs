@@ -1,1 +1,0 @@
-namespace ValmeRio { static class Program0 { static void Main() { } } }

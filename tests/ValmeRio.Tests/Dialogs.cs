@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace ValmeRio.Tests
+{
+    /// <summary>
+    /// Answers the message boxes and modal dialogs that a handler opens while it runs on the test's
+    /// thread: a WinForms timer keeps ticking inside their modal loops, records each message box's
+    /// text and closes it with the given answer.
+    /// </summary>
+    public sealed class Dialogs : IDisposable
+    {
+        public readonly List<string> Messages = new List<string>();
+        private readonly Timer timer = new Timer { Interval = 50 };
+        private readonly DialogResult answer;
+        public Func<Form, bool> OnDialog;
+
+        private Dialogs(DialogResult answer)
+        {
+            this.answer = answer;
+            timer.Tick += delegate
+            {
+                foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        foreach (Control c in f.Controls)
+                            if (!(c is Button) && !string.IsNullOrEmpty(c.Text)) Messages.Add(c.Text);
+                        Messages.Add(f.Text + ":" + GetText(f));
+                        f.DialogResult = this.answer;
+                        f.Close();
+                    }
+                    else if (f.Modal && OnDialog != null && OnDialog(f))
+                    {
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        private static string GetText(Form f)
+        {
+            var field = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            return field == null ? string.Empty : Convert.ToString(field.GetValue(f));
+        }
+
+        public static Dialogs AutoAnswer(DialogResult answer = DialogResult.OK)
+        {
+            return new Dialogs(answer);
+        }
+
+        public bool Said(string text)
+        {
+            return Messages.Exists(m => m.Contains(text));
+        }
+
+        public void Dispose()
+        {
+            timer.Stop();
+            timer.Dispose();
+        }
+    }
+
+    static class FormCollectionExtensions
+    {
+        public static IEnumerable<Form> Cast(this FormCollection forms)
+        {
+            foreach (Form f in forms) yield return f;
+        }
+    }
+}
