@@ -12,11 +12,12 @@ start_db
 reset_db
 start_server
 if [ -z "$DISPLAY" ] || [ -n "$CI" ]; then
-  Xvfb :97 -screen 0 1280x900x24 -nolisten tcp >/dev/null 2>&1 &
+  mkdir -p .run
+  Xvfb -displayfd 3 -screen 0 1280x900x24 -nolisten tcp 3>.run/display 2>/dev/null &
   XVFB_PID=$!
   trap 'stop_services; kill $XVFB_PID 2>/dev/null' EXIT
-  export DISPLAY=:97
-  sleep 1
+  for i in $(seq 1 50); do [ -s .run/display ] && break; sleep 0.1; done
+  export DISPLAY=:$(cat .run/display)
 fi
 export MONO_IOMAP=all LANG=zh_CN.UTF-8
 export XDG_CONFIG_HOME="$ROOT/.run/test-home"

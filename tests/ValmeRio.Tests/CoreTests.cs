@@ -37,17 +37,20 @@ namespace ValmeRio.Tests
         [Fact]
         public void IsSoftKey_RefusesWithoutTheKeyWhileTheConfigAsksForIt()
         {
-            Model_Config saved = Data.Config;
-            try
+            Session.OnUi(() =>
             {
-                Data.Config = new Model_Config { SoftKey = false };
-                Assert.True(Data.IsSoftKey());
-                Data.Config = new Model_Config { SoftKey = true };
-                Assert.False(Data.SoftKey());
-                using (Dialogs.AutoAnswer())
-                    Assert.False(Data.IsSoftKey());
-            }
-            finally { Data.Config = saved; }
+                Model_Config saved = Data.Config;
+                try
+                {
+                    Data.Config = new Model_Config { SoftKey = false };
+                    Assert.True(Data.IsSoftKey());
+                    Data.Config = new Model_Config { SoftKey = true };
+                    Assert.False(Data.SoftKey());
+                    using (Dialogs.AutoAnswer())
+                        Assert.False(Data.IsSoftKey());
+                }
+                finally { Data.Config = saved; }
+            });
         }
 
         [Fact]
@@ -71,6 +74,10 @@ namespace ValmeRio.Tests
             Assert.Equal("abc", loaded.LoginList.Find(r => r.Account == "tester").Password);
             Assert.True(loaded.AutoLogin.On);
             Assert.True(File.Exists(Configuration.Instance.GetReportPath(loaded.ConsumeTicket)));
+            // The login window of other tests must not log in as this account by itself.
+            loaded.LoginList.Clear();
+            loaded.AutoLogin = null;
+            Configuration.Instance.Save();
         }
 
         class CancellingView : BaseView
@@ -87,24 +94,27 @@ namespace ValmeRio.Tests
         [Fact]
         public void FTabControl_OpensOneTabPerViewKeepsACancelledCloseAndClosesAll()
         {
-            using (var form = new System.Windows.Forms.Form())
+            Session.OnUi(() =>
             {
-                FTabControl tabs = new FTabControl();
-                form.Controls.Add(tabs);
-                tabs.Initialize();
-                form.Show();
-                BaseView first = tabs.LoadView(typeof(OtherView));
-                Assert.Same(first, tabs.LoadView(typeof(OtherView)));
-                tabs.LoadView(typeof(CancellingView));
-                Assert.Equal(2, tabs.SuperTabControl.Tabs.Count);
-                Assert.False(tabs.CloseView(typeof(CancellingView)));
-                Assert.NotNull(tabs.FindView(typeof(CancellingView)));
-                tabs.CloseView(typeof(OtherView));
-                Assert.Null(tabs.FindView(typeof(OtherView)));
-                tabs.CloseAll();
-                Assert.Equal(1, tabs.SuperTabControl.Tabs.Count);
-                form.Close();
-            }
+                using (var form = new System.Windows.Forms.Form())
+                {
+                    FTabControl tabs = new FTabControl();
+                    form.Controls.Add(tabs);
+                    tabs.Initialize();
+                    form.Show();
+                    BaseView first = tabs.LoadView(typeof(OtherView));
+                    Assert.Same(first, tabs.LoadView(typeof(OtherView)));
+                    tabs.LoadView(typeof(CancellingView));
+                    Assert.Equal(2, tabs.SuperTabControl.Tabs.Count);
+                    Assert.False(tabs.CloseView(typeof(CancellingView)));
+                    Assert.NotNull(tabs.FindView(typeof(CancellingView)));
+                    tabs.CloseView(typeof(OtherView));
+                    Assert.Null(tabs.FindView(typeof(OtherView)));
+                    tabs.CloseAll();
+                    Assert.Equal(1, tabs.SuperTabControl.Tabs.Count);
+                    form.Close();
+                }
+            });
         }
     }
 }

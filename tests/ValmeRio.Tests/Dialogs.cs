@@ -28,8 +28,11 @@ namespace ValmeRio.Tests
                         foreach (Control c in f.Controls)
                             if (!(c is Button) && !string.IsNullOrEmpty(c.Text)) Messages.Add(c.Text);
                         Messages.Add(f.Text + ":" + GetText(f));
-                        f.DialogResult = this.answer;
-                        f.Close();
+                        Button button = null;
+                        foreach (Control c in f.Controls)
+                            if (c is Button && (((Button)c).DialogResult == this.answer || button == null)) button = (Button)c;
+                        if (button != null && button.DialogResult == this.answer) button.PerformClick();
+                        else { f.DialogResult = this.answer; f.Close(); }
                     }
                     else if (f.Modal && OnDialog != null && OnDialog(f))
                     {

@@ -153,7 +153,7 @@ namespace ValmeRio.View
                             Configuration.Instance.appConfig.AutoLogin.Account = Account;
                             Configuration.Instance.appConfig.AutoLogin.On = btnAutoLogin.Checked;
                             Configuration.Instance.Save();
-                            this.DialogResult = DialogResult.OK;
+                            this.Invoke(new MethodInvoker(delegate () { this.DialogResult = DialogResult.OK; }));
                             return;
                         }
                         else
