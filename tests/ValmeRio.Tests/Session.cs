@@ -59,6 +59,15 @@ namespace ValmeRio.Tests
             Data.CustomMemberField = Call.Service.Get_Model_CustomMemberField();
         }
 
+        /// <summary>
+        /// Tests of a handler that starts with Data.IsSoftKey() begin behind the soft-key check:
+        /// the logged-in session's copy of the config stops asking for the key.
+        /// </summary>
+        public static void BehindSoftKey()
+        {
+            Data.Config.SoftKey = false;
+        }
+
         /// <summary>A private field of a form, such as one of its controls.</summary>
         public static T Get<T>(object target, string name)
         {
