@@ -196,6 +196,7 @@ namespace ValmeRio.View
             list_MemberClassPre = null;
             OilPre = null;
             MemberClass = null;
+            modelClass = null;
             OilFare = 0;
             OilID = 0;
             PayAmount = 0;
@@ -487,6 +488,8 @@ namespace ValmeRio.View
         {
             if (!Data.IsPower(PowerType.会员加油_删除记录)) return;
             if (e.RowIndex < 0) return;
+            // The last row is the 合计 row, not a record.
+            if (dGV.IsTotalRow && e.RowIndex == dGV.DataTable.Rows.Count - 1) return;
             if (e.Button == MouseButtons.Right)
             {
                 FControls.FDataGridView dgv = sender as FControls.FDataGridView;

@@ -845,8 +845,14 @@ namespace ValmeRio.View
                             tb1 = Proxy.Arrearage_View_SUM(sb2.ToString());
                             foreach (DataRow item in tb1.Rows)
                             {
-                                max1 = Math.Round((decimal)item["Amount"], 2);
-                                max2 = Math.Round((decimal)item["ReAmount"], 2);
+                                if (string.IsNullOrEmpty(item["Amount"].ToString()) && tb1.Rows.Count == 1)
+                                {
+                                }
+                                else
+                                {
+                                    max1 = Math.Round((decimal)item["Amount"], 2);
+                                    max2 = Math.Round((decimal)item["ReAmount"], 2);
+                                }
                             }
 
                             dt = Proxy.Arrearage_View_GetList_Sort37(topcount, sb.ToString(), "ID Desc", lastnum);
@@ -890,7 +896,7 @@ namespace ValmeRio.View
                     }
                     else if (idx == 4)
                     {
-                        dGV.TotalRow("Type");
+                        dGV.TotalRow("ArrearageType");
                         txtmax1.Text = max1.ToString();
                         txtmax2.Text = max2.ToString();
                     }
@@ -1804,6 +1810,11 @@ namespace ValmeRio.View
             if (!string.IsNullOrEmpty(Number) || !string.IsNullOrEmpty(SerialNumber))
             {
                 var model = Proxy.Member_GetModel_ByNumber(Number, SerialNumber);
+                if (model == null)
+                {
+                    MainForm.MsgError("会员不存在。");
+                    return;
+                }
                 txtNumber.Text = model.Number;
                 btnQuery_Click(sender, e);
             }
