@@ -29,3 +29,11 @@ INSERT INTO MemberClassLimit (MemberClassID) VALUES (1), (2);
 
 -- The walk-in member.
 INSERT INTO Member (ID, ShopID, ClassID, Number, Name, LastDate, OperID) VALUES (1, 1, 1, '0000', '散客', '2099-12-31', 1);
+
+-- Issue 8 (the Remind tab): members whose birthday or card expiry is near the day the database is
+-- loaded, and one of each two months away, so the reminders have something to show and leave out.
+INSERT INTO Member (ShopID, ClassID, Number, Name, Birthday, LastDate, MTel, OperID) VALUES
+  (1, 2, 'R8-B001', '明天生日', DATE_SUB(DATE_ADD(CURDATE(), INTERVAL 1 DAY), INTERVAL 30 YEAR), '2099-12-31', '13800000801', 1),
+  (1, 2, 'R8-B060', '两月后生日', DATE_SUB(DATE_ADD(CURDATE(), INTERVAL 60 DAY), INTERVAL 30 YEAR), '2099-12-31', '13800000802', 1),
+  (1, 2, 'R8-L003', '三天后到期', NULL, DATE_ADD(CURDATE(), INTERVAL 3 DAY), '13800000803', 1),
+  (1, 2, 'R8-L060', '两月后到期', NULL, DATE_ADD(CURDATE(), INTERVAL 60 DAY), '13800000804', 1);

@@ -5292,10 +5292,10 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        public object Result {
+        public System.Data.DataTable Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return ((System.Data.DataTable)(this.results[0]));
             }
         }
     }
@@ -5586,10 +5586,10 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        public object Result {
+        public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return ((bool)(this.results[0]));
             }
         }
     }
