@@ -130,7 +130,7 @@ namespace ValmeRio.View
             this.dGVBirthday.AllowUserToResizeRows = false;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.AntiqueWhite;
             this.dGVBirthday.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
-            this.dGVBirthday.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.dGVBirthday.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
             this.dGVBirthday.BackgroundColor = System.Drawing.SystemColors.Window;
             this.dGVBirthday.BindingSource = null;
             this.dGVBirthday.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -164,7 +164,7 @@ namespace ValmeRio.View
             this.Col_BNumber.Name = "Col_BNumber";
             this.Col_BNumber.ReadOnly = true;
             this.Col_BNumber.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_BNumber.Width = 59;
+            this.Col_BNumber.Width = 90;
             // 
             // Col_BName
             // 
@@ -173,7 +173,7 @@ namespace ValmeRio.View
             this.Col_BName.Name = "Col_BName";
             this.Col_BName.ReadOnly = true;
             this.Col_BName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_BName.Width = 59;
+            this.Col_BName.Width = 90;
             // 
             // Col_BClass
             // 
@@ -182,7 +182,7 @@ namespace ValmeRio.View
             this.Col_BClass.Name = "Col_BClass";
             this.Col_BClass.ReadOnly = true;
             this.Col_BClass.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_BClass.Width = 59;
+            this.Col_BClass.Width = 80;
             // 
             // Col_Birthday
             // 
@@ -193,7 +193,7 @@ namespace ValmeRio.View
             this.Col_Birthday.Name = "Col_Birthday";
             this.Col_Birthday.ReadOnly = true;
             this.Col_Birthday.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_Birthday.Width = 59;
+            this.Col_Birthday.Width = 85;
             // 
             // Col_Lunar
             // 
@@ -202,7 +202,7 @@ namespace ValmeRio.View
             this.Col_Lunar.Name = "Col_Lunar";
             this.Col_Lunar.ReadOnly = true;
             this.Col_Lunar.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_Lunar.Width = 35;
+            this.Col_Lunar.Width = 40;
             // 
             // Col_BMTel
             // 
@@ -211,7 +211,7 @@ namespace ValmeRio.View
             this.Col_BMTel.Name = "Col_BMTel";
             this.Col_BMTel.ReadOnly = true;
             this.Col_BMTel.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_BMTel.Width = 59;
+            this.Col_BMTel.Width = 100;
             // 
             // Col_BDays
             // 
@@ -220,7 +220,7 @@ namespace ValmeRio.View
             this.Col_BDays.Name = "Col_BDays";
             this.Col_BDays.ReadOnly = true;
             this.Col_BDays.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_BDays.Width = 59;
+            this.Col_BDays.Width = 80;
             // 
             // lblLastDate
             // 
@@ -245,7 +245,7 @@ namespace ValmeRio.View
             this.dGVLastDate.AllowUserToResizeRows = false;
             dataGridViewCellStyle3.BackColor = System.Drawing.Color.AntiqueWhite;
             this.dGVLastDate.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle3;
-            this.dGVLastDate.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.dGVLastDate.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
             this.dGVLastDate.BackgroundColor = System.Drawing.SystemColors.Window;
             this.dGVLastDate.BindingSource = null;
             this.dGVLastDate.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -279,7 +279,7 @@ namespace ValmeRio.View
             this.Col_LNumber.Name = "Col_LNumber";
             this.Col_LNumber.ReadOnly = true;
             this.Col_LNumber.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_LNumber.Width = 59;
+            this.Col_LNumber.Width = 90;
             // 
             // Col_LName
             // 
@@ -288,7 +288,7 @@ namespace ValmeRio.View
             this.Col_LName.Name = "Col_LName";
             this.Col_LName.ReadOnly = true;
             this.Col_LName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_LName.Width = 59;
+            this.Col_LName.Width = 90;
             // 
             // Col_LClass
             // 
@@ -297,7 +297,7 @@ namespace ValmeRio.View
             this.Col_LClass.Name = "Col_LClass";
             this.Col_LClass.ReadOnly = true;
             this.Col_LClass.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_LClass.Width = 59;
+            this.Col_LClass.Width = 80;
             // 
             // Col_LastDate
             // 
@@ -308,7 +308,7 @@ namespace ValmeRio.View
             this.Col_LastDate.Name = "Col_LastDate";
             this.Col_LastDate.ReadOnly = true;
             this.Col_LastDate.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_LastDate.Width = 59;
+            this.Col_LastDate.Width = 85;
             // 
             // Col_LMTel
             // 
@@ -317,7 +317,7 @@ namespace ValmeRio.View
             this.Col_LMTel.Name = "Col_LMTel";
             this.Col_LMTel.ReadOnly = true;
             this.Col_LMTel.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_LMTel.Width = 59;
+            this.Col_LMTel.Width = 100;
             // 
             // Col_Fare
             // 
@@ -329,7 +329,7 @@ namespace ValmeRio.View
             this.Col_Fare.Name = "Col_Fare";
             this.Col_Fare.ReadOnly = true;
             this.Col_Fare.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_Fare.Width = 59;
+            this.Col_Fare.Width = 80;
             // 
             // Col_LDays
             // 
@@ -338,7 +338,7 @@ namespace ValmeRio.View
             this.Col_LDays.Name = "Col_LDays";
             this.Col_LDays.ReadOnly = true;
             this.Col_LDays.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_LDays.Width = 59;
+            this.Col_LDays.Width = 80;
             // 
             // Remind
             // 

@@ -51,7 +51,7 @@ namespace ValmeRio.View
             this.btnQuit});
             this.ToolBar.Location = new System.Drawing.Point(0, 0);
             this.ToolBar.Name = "ToolBar";
-            this.ToolBar.Size = new System.Drawing.Size(484, 59);
+            this.ToolBar.Size = new System.Drawing.Size(544, 59);
             this.ToolBar.Stretch = true;
             this.ToolBar.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.ToolBar.TabIndex = 25;
@@ -87,7 +87,7 @@ namespace ValmeRio.View
             this.lblInfo.Location = new System.Drawing.Point(0, 59);
             this.lblInfo.Name = "lblInfo";
             this.lblInfo.PaddingLeft = 8;
-            this.lblInfo.Size = new System.Drawing.Size(484, 30);
+            this.lblInfo.Size = new System.Drawing.Size(544, 30);
             this.lblInfo.TabIndex = 0;
             this.lblInfo.Text = "当前版本：";
             // 
@@ -98,7 +98,7 @@ namespace ValmeRio.View
             this.dGV.AllowUserToResizeRows = false;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.AntiqueWhite;
             this.dGV.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
-            this.dGV.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.dGV.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
             this.dGV.BackgroundColor = System.Drawing.SystemColors.Window;
             this.dGV.BindingSource = null;
             this.dGV.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -118,7 +118,7 @@ namespace ValmeRio.View
             this.dGV.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.dGV.RowTemplate.Height = 23;
             this.dGV.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dGV.Size = new System.Drawing.Size(484, 192);
+            this.dGV.Size = new System.Drawing.Size(544, 192);
             this.dGV.TabIndex = 1;
             // 
             // Col_Version
@@ -128,7 +128,7 @@ namespace ValmeRio.View
             this.Col_Version.Name = "Col_Version";
             this.Col_Version.ReadOnly = true;
             this.Col_Version.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_Version.Width = 59;
+            this.Col_Version.Width = 70;
             // 
             // Col_Remark
             // 
@@ -137,7 +137,7 @@ namespace ValmeRio.View
             this.Col_Remark.Name = "Col_Remark";
             this.Col_Remark.ReadOnly = true;
             this.Col_Remark.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_Remark.Width = 200;
+            this.Col_Remark.Width = 240;
             // 
             // Col_Url
             // 
@@ -146,13 +146,13 @@ namespace ValmeRio.View
             this.Col_Url.Name = "Col_Url";
             this.Col_Url.ReadOnly = true;
             this.Col_Url.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_Url.Width = 150;
+            this.Col_Url.Width = 180;
             // 
             // UpdateMgr
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(484, 281);
+            this.ClientSize = new System.Drawing.Size(544, 281);
             this.Controls.Add(this.dGV);
             this.Controls.Add(this.lblInfo);
             this.Controls.Add(this.ToolBar);
