@@ -2874,10 +2874,10 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        public object Result {
+        public Model_SMSConfig Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return ((Model_SMSConfig)(this.results[0]));
             }
         }
     }
@@ -2900,10 +2900,10 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        public object Result {
+        public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return ((bool)(this.results[0]));
             }
         }
     }
