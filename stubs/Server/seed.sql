@@ -29,3 +29,38 @@ INSERT INTO MemberClassLimit (MemberClassID) VALUES (1), (2);
 
 -- The walk-in member.
 INSERT INTO Member (ID, ShopID, ClassID, Number, Name, LastDate, OperID) VALUES (1, 1, 1, '0000', '散客', '2099-12-31', 1);
+
+-- Issue 10 (repayment, points exchange, commission): a role with commission rates and an operator
+-- in it, members with debt and points whose rows agree with their balances, the consumes and
+-- recharges of January 2020 booked by that operator, and gifts.
+-- Commission of operator i10oper in January 2020: consumes 150 + 200 = 350 x 0.01 = 3.50,
+-- recharges 500 x 0.02 = 10.00, together 13.50.
+INSERT INTO OperRole (Name, Power, BonusCard, BonusConsume, Remark) VALUES ('提成示例', REPEAT('0', 54), 0.02, 0.01, '');
+SET @i10role = LAST_INSERT_ID();
+INSERT INTO Oper (ShopID, RoleID, Account, Name, Password)
+VALUES (1, @i10role, 'i10oper', '加油员甲', 'cf79ae6addba60ad018347359bd144d2');
+SET @i10oper = LAST_INSERT_ID();
+
+-- I10M01 put 100.00 of a 150.00 refuel on debt (paid 50.00 cash) and earned 150 points.
+INSERT INTO Member (ShopID, ClassID, Number, Name, LastDate, OperID, Fare, Cent, SumCent, PayFare, Arrearage)
+VALUES (1, 2, 'I10M01', '欠款会员', '2099-12-31', @i10oper, 0, 150, 150, 150, 100);
+SET @i10m1 = LAST_INSERT_ID();
+INSERT INTO Consume (MemberID, PayMemberID, ShopID, OperID, OilID, OilL, OilFare, PayAmount, PreL, TotalPre,
+                     CardPay, ParentPay, CashPay, OtherPay, Arrearage, LiftAmount, Cent, Remark, Date)
+VALUES (@i10m1, @i10m1, 1, @i10oper, 1, 20, 7.50, 150, 0, 0, 0, 0, 50, 0, 100, 0, 150, '', '2020-01-05 09:00:00');
+INSERT INTO Arrearage (MemberID, ShopID, OperID, Type, Amount, ConsumeID, Remark, Date)
+VALUES (@i10m1, 1, @i10oper, 0, 100, LAST_INSERT_ID(), '', '2020-01-05 09:00:00');
+
+-- I10M02 recharged 500.00, paid a 200.00 refuel from the card and earned 200 points.
+INSERT INTO Member (ShopID, ClassID, Number, Name, LastDate, OperID, Fare, Cent, SumCent, PayFare, Arrearage)
+VALUES (1, 2, 'I10M02', '积分会员', '2099-12-31', @i10oper, 300, 200, 200, 200, 0);
+SET @i10m2 = LAST_INSERT_ID();
+INSERT INTO MemberRecharge (MemberID, ShopID, OperID, Type, Fare, GiveFare, SumFare, Remark, Date)
+VALUES (@i10m2, 1, @i10oper, 0, 500, 0, 500, '', '2020-01-06 10:00:00');
+INSERT INTO Consume (MemberID, PayMemberID, ShopID, OperID, OilID, OilL, OilFare, PayAmount, PreL, TotalPre,
+                     CardPay, ParentPay, CashPay, OtherPay, Arrearage, LiftAmount, Cent, Remark, Date)
+VALUES (@i10m2, @i10m2, 1, @i10oper, 2, 25, 8.00, 200, 0, 0, 200, 0, 0, 0, 0, 300, 200, '', '2020-01-07 11:00:00');
+INSERT INTO MemberRecharge (MemberID, ShopID, OperID, Type, Fare, GiveFare, SumFare, ConsumeID, Remark, Date)
+VALUES (@i10m2, 1, @i10oper, 1, -200, 0, -200, LAST_INSERT_ID(), '', '2020-01-07 11:00:00');
+
+INSERT INTO Goods (ShopID, Name, Cent) VALUES (1, '毛巾', 50), (1, '洗车券', 100), (1, '机油', 500);

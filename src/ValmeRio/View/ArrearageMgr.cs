@@ -44,8 +44,8 @@ namespace ValmeRio.View
                     }
                     dGV.DataTable = dt;
                     txtRecord.Text = "记录：" + dt.Rows.Count.ToString();
-                    txtTotalAmount.Text = "欠款合计：" + Convert.ToDecimal(dt.Rows.Count > 0 ? dt.Compute("sum(Amount)", "Type=0") : 0).ToString("N" + Data.Config.DecimalDigit);
-                    txtTotalReAmount.Text = "还款合计：" + Convert.ToDecimal(dt.Rows.Count > 0 ? dt.Compute("sum(Amount)", "Type=1") : 0).ToString("N" + Data.Config.DecimalDigit);
+                    txtTotalAmount.Text = "欠款合计：" + Sum(dt, "Type=0").ToString("N" + Data.Config.DecimalDigit);
+                    txtTotalReAmount.Text = "还款合计：" + Sum(dt, "Type=1").ToString("N" + Data.Config.DecimalDigit);
                     foreach (DataGridViewRow row in dGV.Rows)
                     {
                         if (Convert.ToInt32(dt.Rows[row.Index]["Type"]) == 0) row.Cells["Col_TypeName"].Style.ForeColor = Color.Red;
@@ -55,6 +55,15 @@ namespace ValmeRio.View
                 }));
             })
             { IsBackground = true }.Start();
+        }
+
+        /// <summary>
+        /// The amounts of the rows of one type; 0 when there are none.
+        /// </summary>
+        private static decimal Sum(DataTable dt, string filter)
+        {
+            object sum = dt.Compute("sum(Amount)", filter);
+            return sum == DBNull.Value ? 0 : Convert.ToDecimal(sum);
         }
 
         /// <summary>
