@@ -65,7 +65,7 @@ namespace ValmeRio.Tests
                 Assert.True(Session.WaitFor(() => txtArrearage.Value == 70));
                 Assert.Equal(70m, Member("I10M01").Arrearage);
                 DataTable rows = Session.Get<FDataGridView>(view, "dGV").DataTable;
-                Assert.Equal(1, rows.Select("Type = 1 AND Amount = 30").Length);
+                Assert.Single(rows.Select("Type = 1 AND Amount = 30"));
                 Assert.Equal("还款", rows.Select("Type = 1")[0]["TypeName"]);
 
                 using (Dialogs d = Dialogs.AutoAnswer())
@@ -114,7 +114,7 @@ namespace ValmeRio.Tests
                 Assert.True(Session.WaitFor(() => txtCent.Value == 100));
                 Assert.Equal(100m, Member("I10M02").Cent);
                 DataTable rows = Session.Get<FDataGridView>(view, "dGV").DataTable;
-                Assert.Equal(1, rows.Select("Goods = '洗车券' AND SendCent = 100").Length);
+                Assert.Single(rows.Select("Goods = '洗车券' AND SendCent = 100"));
 
                 SelectGoods(view, "机油");
                 using (Dialogs d = Dialogs.AutoAnswer())
@@ -148,7 +148,7 @@ namespace ValmeRio.Tests
                 Model_Member after = Member("I10M01");
                 Assert.Equal(before.Cent + 25, after.Cent);
                 Assert.Equal(before.SumCent + 25, after.SumCent);
-                Assert.Equal(1, Session.Get<FDataGridView>(view, "dGV").DataTable.Select("RevcCent = 25").Length);
+                Assert.Single(Session.Get<FDataGridView>(view, "dGV").DataTable.Select("RevcCent = 25"));
                 view.Close();
             });
         }

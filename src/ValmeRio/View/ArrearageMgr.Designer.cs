@@ -280,7 +280,7 @@ namespace ValmeRio.View
             this.dGV.AllowUserToResizeRows = false;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.AntiqueWhite;
             this.dGV.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
-            this.dGV.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.dGV.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dGV.BackgroundColor = System.Drawing.SystemColors.Window;
             this.dGV.BindingSource = null;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;

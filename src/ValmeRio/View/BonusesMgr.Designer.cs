@@ -186,12 +186,11 @@ namespace ValmeRio.View
             this.cbbShop.DisplayMember = "Text";
             this.cbbShop.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cbbShop.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbbShop.Font = new System.Drawing.Font("宋体", 12F);
             this.cbbShop.FormattingEnabled = true;
-            this.cbbShop.ItemHeight = 17;
+            this.cbbShop.ItemHeight = 15;
             this.cbbShop.Location = new System.Drawing.Point(555, 13);
             this.cbbShop.Name = "cbbShop";
-            this.cbbShop.Size = new System.Drawing.Size(130, 23);
+            this.cbbShop.Size = new System.Drawing.Size(130, 21);
             this.cbbShop.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cbbShop.TabIndex = 2;
             // 
@@ -210,12 +209,11 @@ namespace ValmeRio.View
             this.cbbOper.DisplayMember = "Text";
             this.cbbOper.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cbbOper.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbbOper.Font = new System.Drawing.Font("宋体", 12F);
             this.cbbOper.FormattingEnabled = true;
-            this.cbbOper.ItemHeight = 17;
+            this.cbbOper.ItemHeight = 15;
             this.cbbOper.Location = new System.Drawing.Point(771, 13);
             this.cbbOper.Name = "cbbOper";
-            this.cbbOper.Size = new System.Drawing.Size(130, 23);
+            this.cbbOper.Size = new System.Drawing.Size(130, 21);
             this.cbbOper.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cbbOper.TabIndex = 3;
             // 
@@ -226,7 +224,7 @@ namespace ValmeRio.View
             this.dGV.AllowUserToResizeRows = false;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.AntiqueWhite;
             this.dGV.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
-            this.dGV.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.dGV.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dGV.BackgroundColor = System.Drawing.SystemColors.Window;
             this.dGV.BindingSource = null;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;

@@ -276,12 +276,11 @@ namespace ValmeRio.View
             this.cbbGoods.DisplayMember = "Text";
             this.cbbGoods.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cbbGoods.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbbGoods.Font = new System.Drawing.Font("宋体", 12F);
             this.cbbGoods.FormattingEnabled = true;
-            this.cbbGoods.ItemHeight = 17;
+            this.cbbGoods.ItemHeight = 15;
             this.cbbGoods.Location = new System.Drawing.Point(133, 12);
             this.cbbGoods.Name = "cbbGoods";
-            this.cbbGoods.Size = new System.Drawing.Size(161, 23);
+            this.cbbGoods.Size = new System.Drawing.Size(161, 21);
             this.cbbGoods.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cbbGoods.TabIndex = 0;
             this.cbbGoods.SelectedIndexChanged += new System.EventHandler(this.cbbGoods_SelectedIndexChanged);
@@ -387,7 +386,7 @@ namespace ValmeRio.View
             this.dGV.AllowUserToResizeRows = false;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.AntiqueWhite;
             this.dGV.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
-            this.dGV.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.dGV.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dGV.BackgroundColor = System.Drawing.SystemColors.Window;
             this.dGV.BindingSource = null;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;

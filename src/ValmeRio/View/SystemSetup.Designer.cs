@@ -516,12 +516,11 @@ namespace ValmeRio.View
             this.cbbPrinter.DisplayMember = "Text";
             this.cbbPrinter.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cbbPrinter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbbPrinter.Font = new System.Drawing.Font("宋体", 10.5F);
             this.cbbPrinter.FormattingEnabled = true;
-            this.cbbPrinter.ItemHeight = 17;
+            this.cbbPrinter.ItemHeight = 15;
             this.cbbPrinter.Location = new System.Drawing.Point(130, 83);
             this.cbbPrinter.Name = "cbbPrinter";
-            this.cbbPrinter.Size = new System.Drawing.Size(290, 23);
+            this.cbbPrinter.Size = new System.Drawing.Size(290, 21);
             this.cbbPrinter.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cbbPrinter.TabIndex = 2;
             // 
@@ -550,12 +549,11 @@ namespace ValmeRio.View
             // 
             this.cbbConsumeTicket.DisplayMember = "Text";
             this.cbbConsumeTicket.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.cbbConsumeTicket.Font = new System.Drawing.Font("宋体", 10.5F);
             this.cbbConsumeTicket.FormattingEnabled = true;
-            this.cbbConsumeTicket.ItemHeight = 17;
+            this.cbbConsumeTicket.ItemHeight = 15;
             this.cbbConsumeTicket.Location = new System.Drawing.Point(130, 144);
             this.cbbConsumeTicket.Name = "cbbConsumeTicket";
-            this.cbbConsumeTicket.Size = new System.Drawing.Size(290, 23);
+            this.cbbConsumeTicket.Size = new System.Drawing.Size(290, 21);
             this.cbbConsumeTicket.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cbbConsumeTicket.TabIndex = 4;
             // 
@@ -573,12 +571,11 @@ namespace ValmeRio.View
             // 
             this.cbbMemberOilTicket.DisplayMember = "Text";
             this.cbbMemberOilTicket.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.cbbMemberOilTicket.Font = new System.Drawing.Font("宋体", 10.5F);
             this.cbbMemberOilTicket.FormattingEnabled = true;
-            this.cbbMemberOilTicket.ItemHeight = 17;
+            this.cbbMemberOilTicket.ItemHeight = 15;
             this.cbbMemberOilTicket.Location = new System.Drawing.Point(130, 174);
             this.cbbMemberOilTicket.Name = "cbbMemberOilTicket";
-            this.cbbMemberOilTicket.Size = new System.Drawing.Size(290, 23);
+            this.cbbMemberOilTicket.Size = new System.Drawing.Size(290, 21);
             this.cbbMemberOilTicket.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cbbMemberOilTicket.TabIndex = 5;
             // 
@@ -596,12 +593,11 @@ namespace ValmeRio.View
             // 
             this.cbbMemberBalanceTicket.DisplayMember = "Text";
             this.cbbMemberBalanceTicket.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.cbbMemberBalanceTicket.Font = new System.Drawing.Font("宋体", 10.5F);
             this.cbbMemberBalanceTicket.FormattingEnabled = true;
-            this.cbbMemberBalanceTicket.ItemHeight = 17;
+            this.cbbMemberBalanceTicket.ItemHeight = 15;
             this.cbbMemberBalanceTicket.Location = new System.Drawing.Point(130, 204);
             this.cbbMemberBalanceTicket.Name = "cbbMemberBalanceTicket";
-            this.cbbMemberBalanceTicket.Size = new System.Drawing.Size(290, 23);
+            this.cbbMemberBalanceTicket.Size = new System.Drawing.Size(290, 21);
             this.cbbMemberBalanceTicket.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cbbMemberBalanceTicket.TabIndex = 6;
             // 
@@ -619,12 +615,11 @@ namespace ValmeRio.View
             // 
             this.cbbMemberMsgTicket.DisplayMember = "Text";
             this.cbbMemberMsgTicket.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.cbbMemberMsgTicket.Font = new System.Drawing.Font("宋体", 10.5F);
             this.cbbMemberMsgTicket.FormattingEnabled = true;
-            this.cbbMemberMsgTicket.ItemHeight = 17;
+            this.cbbMemberMsgTicket.ItemHeight = 15;
             this.cbbMemberMsgTicket.Location = new System.Drawing.Point(130, 234);
             this.cbbMemberMsgTicket.Name = "cbbMemberMsgTicket";
-            this.cbbMemberMsgTicket.Size = new System.Drawing.Size(290, 23);
+            this.cbbMemberMsgTicket.Size = new System.Drawing.Size(290, 21);
             this.cbbMemberMsgTicket.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cbbMemberMsgTicket.TabIndex = 7;
             // 
@@ -642,12 +637,11 @@ namespace ValmeRio.View
             // 
             this.cbbMemberCendTicket.DisplayMember = "Text";
             this.cbbMemberCendTicket.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.cbbMemberCendTicket.Font = new System.Drawing.Font("宋体", 10.5F);
             this.cbbMemberCendTicket.FormattingEnabled = true;
-            this.cbbMemberCendTicket.ItemHeight = 17;
+            this.cbbMemberCendTicket.ItemHeight = 15;
             this.cbbMemberCendTicket.Location = new System.Drawing.Point(130, 264);
             this.cbbMemberCendTicket.Name = "cbbMemberCendTicket";
-            this.cbbMemberCendTicket.Size = new System.Drawing.Size(290, 23);
+            this.cbbMemberCendTicket.Size = new System.Drawing.Size(290, 21);
             this.cbbMemberCendTicket.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cbbMemberCendTicket.TabIndex = 8;
             // 
@@ -665,12 +659,11 @@ namespace ValmeRio.View
             // 
             this.cbbMemberDebtTicket.DisplayMember = "Text";
             this.cbbMemberDebtTicket.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.cbbMemberDebtTicket.Font = new System.Drawing.Font("宋体", 10.5F);
             this.cbbMemberDebtTicket.FormattingEnabled = true;
-            this.cbbMemberDebtTicket.ItemHeight = 17;
+            this.cbbMemberDebtTicket.ItemHeight = 15;
             this.cbbMemberDebtTicket.Location = new System.Drawing.Point(130, 294);
             this.cbbMemberDebtTicket.Name = "cbbMemberDebtTicket";
-            this.cbbMemberDebtTicket.Size = new System.Drawing.Size(290, 23);
+            this.cbbMemberDebtTicket.Size = new System.Drawing.Size(290, 21);
             this.cbbMemberDebtTicket.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cbbMemberDebtTicket.TabIndex = 9;
             // 
