@@ -29,3 +29,68 @@ INSERT INTO MemberClassLimit (MemberClassID) VALUES (1), (2);
 
 -- The walk-in member.
 INSERT INTO Member (ID, ShopID, ClassID, Number, Name, LastDate, OperID) VALUES (1, 1, 1, '0000', '散客', '2099-12-31', 1);
+
+-- Issue 6 (members, refuelling, queries): classes, members and records of tests/ValmeRio.Tests/MemberJobsTests.cs.
+-- Numbers start with I6-; the report records are dated 2020 so that they are found only by a 2020 query.
+-- I6折扣会员: 92# 0.50 off a litre, 95# 5% of the price off a litre, 0# barred; points per litre;
+-- at most 500 a time, 2 refuels a day, debt allowed up to 100.
+INSERT INTO MemberClass (Name, CentType, DefPay) VALUES ('I6折扣会员', 1, 0);
+SET @i6c = LAST_INSERT_ID();
+INSERT INTO MemberClassPre (MemberClassID, OilID, Pre, Rate, Cent) VALUES (@i6c, 1, 0.5, 0, 2), (@i6c, 2, 0.05, 1, 1);
+INSERT INTO MemberClassOil (MemberClassID, OilID) VALUES (@i6c, 3);
+INSERT INTO MemberClassLimit (MemberClassID, EveryFareMaxSwitch, EveryFareMax, EveryDayCountSwitch, EveryDayCount, ArrearageSwitch, ArrearageMax)
+VALUES (@i6c, 1, 500, 1, 2, 1, 100);
+INSERT INTO MemberClass (Name, CentType, DefPay) VALUES ('I6查询会员', 0, 0);
+SET @i6m = LAST_INSERT_ID();
+INSERT INTO MemberClassPre (MemberClassID, OilID, Pre, Rate, Cent) VALUES (@i6m, 1, 0, 0, 1), (@i6m, 2, 0, 0, 1), (@i6m, 3, 0, 0, 1);
+INSERT INTO MemberClassLimit (MemberClassID) VALUES (@i6m);
+INSERT INTO MemberClass (Name, CentType, DefPay) VALUES ('I6报表会员', 0, 1);
+SET @i6q = LAST_INSERT_ID();
+INSERT INTO MemberClassPre (MemberClassID, OilID, Pre, Rate, Cent) VALUES (@i6q, 1, 0, 0, 1), (@i6q, 2, 0, 0, 1), (@i6q, 3, 0, 0, 1);
+INSERT INTO MemberClassLimit (MemberClassID) VALUES (@i6q);
+
+INSERT INTO Member (ClassID, Number, Name, MTel, Fare, Password, OnlyCard, State, LastDate, Arrearage, OperID) VALUES
+  (@i6c, 'I6-F01', 'I6加油', '13900000611', 1000, '', '', 0, NULL, 0, 1),
+  (@i6c, 'I6-F02', 'I6删记录', '', 500, '', '', 0, NULL, 0, 1),
+  (@i6c, 'I6-F03', 'I6密码', '', 500, '81dc9bdb52d04dc20036dbd8313ed055', '', 0, NULL, 0, 1),
+  (@i6c, 'I6-F04', 'I6读卡', '', 200, '', 'RF-I6-F04', 0, NULL, 0, 1),
+  (@i6c, 'I6-F05', 'I6余额', '', 100, '', '', 0, NULL, 0, 1),
+  (@i6c, 'I6-F06', 'I6返卡', '', 300, '', '', 0, NULL, 0, 1),
+  (@i6c, 'I6-P01', 'I6母卡', '', 300, '', '', 0, NULL, 0, 1),
+  (@i6c, 'I6-R1', 'I6退出', '', 100, '', '', 0, NULL, 0, 1),
+  (@i6c, 'I6-R3', 'I6挂失', '', 100, '', '', 1, NULL, 0, 1),
+  (@i6c, 'I6-R32', 'I6停用', '', 100, '', '', 2, NULL, 0, 1),
+  (@i6c, 'I6-R4', 'I6到期', '', 100, '', '', 0, '2020-01-01', 0, 1),
+  (@i6c, 'I6-R11', 'I6限额', '', 1000, '', '', 0, NULL, 0, 1),
+  (@i6c, 'I6-R12', 'I6限次', '', 1000, '', '', 0, NULL, 0, 1),
+  (@i6c, 'I6-R132', 'I6欠满', '', 100, '', '', 0, NULL, 80, 1),
+  (2, 'I6-R131', 'I6不欠', '', 100, '', '', 0, NULL, 0, 1),
+  (@i6m, 'I6-M01', 'I6甲', '13900000601', 100, '', '', 0, '2030-12-31', 0, 1),
+  (@i6m, 'I6-M02', 'I6乙', '13900000602', 50, '', '', 1, NULL, 12.5, 1),
+  (2, 'I6-L01', 'I6挂失恢复', '', 0, '', '', 0, NULL, 0, 1),
+  (2, 'I6-D01', 'I6删除', '', 0, '', 'RF-I6-D01', 0, NULL, 0, 1);
+INSERT INTO Member (ClassID, PID, Number, Name, OperID)
+  SELECT @i6m, ID, 'I6-M01S', 'I6甲子卡', 1 FROM Member WHERE Number = 'I6-M01';
+INSERT INTO Member (ClassID, PID, Number, Name, OperID)
+  SELECT @i6c, ID, 'I6-P01S', 'I6子卡', 1 FROM Member WHERE Number = 'I6-P01';
+
+-- I6报表会员: two members created in March 2020; I6-Q01 with two refuels, three balance records,
+-- two points records and a debt with its part repayment.
+INSERT INTO Member (ClassID, Number, Name, MTel, CreateDate, Fare, Cent, SumCent, PayFare, Arrearage, OperID) VALUES
+  (@i6q, 'I6-Q01', 'I6报表甲', '13900000621', '2020-03-01 09:00:00', 325, 190, 210, 195, 20, 1),
+  (@i6q, 'I6-Q02', 'I6报表乙', '13900000622', '2020-03-05 09:00:00', 100, 0, 0, 0, 0, 1);
+SET @i6q1 = (SELECT ID FROM Member WHERE Number = 'I6-Q01');
+INSERT INTO MemberRecharge (MemberID, ShopID, OperID, Type, Fare, GiveFare, SumFare, Remark, Date) VALUES
+  (@i6q1, 1, 1, 0, 400, 50, 450, '', '2020-03-01 09:30:00');
+INSERT INTO Consume (MemberID, PayMemberID, ShopID, OperID, OilID, OilL, OilFare, PayAmount, PreL, TotalPre, CardPay, ParentPay,
+                     CashPay, OtherPay, Arrearage, LiftAmount, Cent, Remark, Date) VALUES
+  (@i6q1, @i6q1, 1, 1, 1, 10, 7.50, 75, 0, 0, 75, 0, 0, 0, 0, 375, 75, '', '2020-03-02 10:00:00'),
+  (@i6q1, @i6q1, 1, 1, 2, 15, 8.00, 120, 0, 0, 50, 0, 20, 20, 30, 325, 120, '', '2020-03-03 11:00:00');
+INSERT INTO MemberRecharge (MemberID, ShopID, OperID, Type, Fare, GiveFare, SumFare, ConsumeID, Remark, Date)
+  SELECT MemberID, 1, 1, 1, -CardPay, 0, -CardPay, ID, '', Date FROM Consume WHERE MemberID = @i6q1;
+INSERT INTO Arrearage (MemberID, ShopID, OperID, Type, Amount, ConsumeID, Remark, Date)
+  SELECT MemberID, 1, 1, 0, Arrearage, ID, '', Date FROM Consume WHERE MemberID = @i6q1 AND Arrearage > 0;
+INSERT INTO Arrearage (MemberID, ShopID, OperID, Type, Amount, Remark, Date) VALUES (@i6q1, 1, 1, 1, 10, '', '2020-03-08 15:00:00');
+INSERT INTO Cent (MemberID, ShopID, OperID, SendCent, RevcCent, Goods, Remark, Date) VALUES
+  (@i6q1, 1, 1, 20, 0, '毛巾', '', '2020-03-04 16:00:00'),
+  (@i6q1, 1, 1, 0, 15, '', '', '2020-03-06 16:00:00');

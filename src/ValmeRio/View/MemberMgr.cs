@@ -513,11 +513,11 @@ namespace ValmeRio.View
                             for (int j = 0; j < dGV.Columns.Count; j++)
                             {
                                 ExcelRange cell = worksheet.Cells[2 + i, 1 + j];
-                                if (dGV[j, i].ValueType == typeof(decimal))
+                                if (dGV[j, i].Value is decimal)
                                     cell.Style.Numberformat.Format = "0.000000000000".Substring(0, Data.Config.DecimalDigit + 2);
-                                if (dGV[j, i].ValueType == typeof(DateTime))
+                                if (dGV[j, i].Value is DateTime)
                                     cell.Value = Convert.ToDateTime(dGV[j, i].Value).ToShortDateString();
-                                else if (dGV[j, i] is DataGridViewLabelXCell && !Convert.IsDBNull(dGV[j, i].Value) && dGV[j, i].ValueType == typeof(int))
+                                else if (dGV[j, i] is DataGridViewLabelXCell && !Convert.IsDBNull(dGV[j, i].Value) && dGV[j, i].Value is int)
                                     cell.Value = Data.FlagConvertValue(dGV.Columns[j].DataPropertyName, Convert.ToInt32(dGV[j, i].Value));
                                 else
                                     cell.Value = dGV[j, i].Value;

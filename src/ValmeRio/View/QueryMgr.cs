@@ -506,9 +506,9 @@ namespace ValmeRio.View
             try
             {
                 //当点击分页的下一页或上一页的时候应该加载的记录数
-                if (string.IsNullOrEmpty(txtPage.Text) || txtPage.Text.Equals(0))
+                if (string.IsNullOrEmpty(txtPage.Text) || txtPage.Text.Equals("0"))
                 {
-                    lastnum = 1;
+                    lastnum = 0;
                 }
                 else
                 {
