@@ -307,7 +307,7 @@ namespace ValmeRio.Tests
                     grid.DataTable = null;
                     Session.Click(v, "btnReadICCard_Click");
                 }
-                finally { File.Delete(CardFile); }
+                finally { File.Delete(CardFile); Data.Config.RFIDOpen = false; }
                 Assert.True(Session.WaitFor(() => grid.DataTable != null));
                 Assert.Equal(new[] { "I6-F04" }, Numbers(grid));
                 v.Close();
@@ -553,7 +553,7 @@ namespace ValmeRio.Tests
                 MemberRefuelMgr v = OpenRefuel(null);
                 PutCard("RF-I6-F04");
                 try { Loaded(v, "I6-F04", () => Session.Click(v, "btnReadICCard_Click")); }
-                finally { File.Delete(CardFile); }
+                finally { File.Delete(CardFile); Data.Config.RFIDOpen = false; }
                 Assert.Equal(200.0, Session.Get<DoubleInput>(v, "txtBalance").Value);
                 v.Close();
             });
@@ -590,7 +590,9 @@ namespace ValmeRio.Tests
                 MemberRefuelMgr v = OpenRefuel("I6-F06");
                 Fuel(v, 1, 75);
                 decimal shown = -1;
-                Dialogs d = Pay(v, rc => shown = rc.TotalPre);
+                Dialogs d;
+                try { d = Pay(v, rc => shown = rc.TotalPre); }
+                finally { Data.Config.PreReturnCardBalance = false; }
                 Assert.True(d.Said("支付成功！"));
                 Assert.Equal(5m, shown);
                 Model_Member m = Member("I6-F06");
