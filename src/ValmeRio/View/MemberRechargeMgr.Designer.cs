@@ -401,12 +401,13 @@ namespace ValmeRio.View
             // 
             // Column4
             // 
+            this.Column4.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.Column4.DataPropertyName = "Date";
             this.Column4.HeaderText = "充值时间";
             this.Column4.Name = "Column4";
             this.Column4.ReadOnly = true;
             this.Column4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Column4.Width = 59;
+            this.Column4.Width = 130;
             // 
             // Column5
             // 

@@ -183,12 +183,13 @@ namespace ValmeRio.View
             // 
             // Column7
             // 
+            this.Column7.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.Column7.DataPropertyName = "LastDate";
             this.Column7.HeaderText = "到期日期";
             this.Column7.Name = "Column7";
             this.Column7.ReadOnly = true;
             this.Column7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Column7.Width = 59;
+            this.Column7.Width = 80;
             // 
             // Column8
             // 
