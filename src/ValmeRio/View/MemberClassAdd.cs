@@ -147,10 +147,10 @@ namespace ValmeRio.View
                     btnCentType.Checked = Convert.ToBoolean(mc.CentType);
                     try
                     {
-                        // DefPay is applied as a list position, not matched against ValueMember.
-                        // If the stored number is outside the built list, the setter throws and
-                        // the catch selects the first entry.
-                        cbbDefPay.SelectedIndex = mc.DefPay;
+                        // DefPay is matched against ValueMember, as it is saved. A value not in
+                        // the built list (its pay method turned off) selects the first entry.
+                        cbbDefPay.SelectedValue = mc.DefPay;
+                        if (cbbDefPay.SelectedIndex < 0) cbbDefPay.SelectedIndex = 0;
                     }
                     catch
                     {

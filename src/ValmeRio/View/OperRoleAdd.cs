@@ -346,12 +346,12 @@ namespace ValmeRio.View
             // including between words, is also rejected.
             if (string.IsNullOrEmpty(txtName.Text.Trim()))
             {
-                Data.MainForm.MsgError("操作员编号不能为空。");
+                Data.MainForm.MsgError("角色名称不能为空。");
                 txtName.Focus();
             }
             else if (txtName.Text.IndexOf(' ') != -1)
             {
-                Data.MainForm.MsgError("操作员编号不能含空格。");
+                Data.MainForm.MsgError("角色名称不能含空格。");
                 txtName.Focus();
             }
             else

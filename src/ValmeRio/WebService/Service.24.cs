@@ -39,18 +39,18 @@ namespace ValmeRio.WebService {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Shop_GetList", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataTable Shop_GetList(string strWhere) {
+        public System.Data.DataTable Shop_GetList(string where) {
             object[] results = this.Invoke("Shop_GetList", new object[] {
-                        strWhere});
+                        where});
             return ((System.Data.DataTable)(results[0]));
         }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("FSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://cx.org/Oper_GetList", RequestNamespace="http://cx.org/", ResponseNamespace="http://cx.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataTable Oper_GetList(string strWhere) {
+        public System.Data.DataTable Oper_GetList(string where) {
             object[] results = this.Invoke("Oper_GetList", new object[] {
-                        strWhere});
+                        where});
             return ((System.Data.DataTable)(results[0]));
         }
         

@@ -5370,10 +5370,10 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        public object Result {
+        public Model_Oper Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return ((Model_Oper)(this.results[0]));
             }
         }
     }
@@ -5508,10 +5508,10 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        public object Result {
+        public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return ((bool)(this.results[0]));
             }
         }
     }
@@ -5534,10 +5534,10 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        public object Result {
+        public int Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return ((int)(this.results[0]));
             }
         }
     }
@@ -5560,10 +5560,10 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        public object Result {
+        public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return ((bool)(this.results[0]));
             }
         }
     }
@@ -5612,10 +5612,10 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        public object Result {
+        public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return ((bool)(this.results[0]));
             }
         }
     }
@@ -5638,10 +5638,10 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        public object Result {
+        public int Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return ((int)(this.results[0]));
             }
         }
     }
@@ -5690,10 +5690,10 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        public object Result {
+        public System.Data.DataTable Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return ((System.Data.DataTable)(this.results[0]));
             }
         }
     }
@@ -5742,10 +5742,10 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        public object Result {
+        public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return ((bool)(this.results[0]));
             }
         }
     }
@@ -5846,10 +5846,10 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        public object Result {
+        public int Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return ((int)(this.results[0]));
             }
         }
     }
@@ -5872,10 +5872,10 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        public object Result {
+        public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return ((bool)(this.results[0]));
             }
         }
     }
@@ -5898,10 +5898,10 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        public object Result {
+        public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return ((bool)(this.results[0]));
             }
         }
     }
@@ -6106,10 +6106,10 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        public object Result {
+        public int Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return ((int)(this.results[0]));
             }
         }
     }
@@ -6132,10 +6132,10 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        public object Result {
+        public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return ((bool)(this.results[0]));
             }
         }
     }
@@ -6158,10 +6158,10 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        public object Result {
+        public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return ((bool)(this.results[0]));
             }
         }
     }
@@ -6210,10 +6210,10 @@ namespace ValmeRio.WebService {
         }
         
         /// <remarks/>
-        public object Result {
+        public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return ((bool)(this.results[0]));
             }
         }
     }
