@@ -174,6 +174,7 @@ namespace ValmeRio.View
             this.dataGridViewTextBoxColumn1.FillWeight = 20F;
             this.dataGridViewTextBoxColumn1.HeaderText = "油品编号";
             this.dataGridViewTextBoxColumn1.Name = "dataGridViewTextBoxColumn1";
+            this.dataGridViewTextBoxColumn1.ReadOnly = true;
             this.dataGridViewTextBoxColumn1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // dataGridViewDoubleInputColumn1
@@ -382,6 +383,7 @@ namespace ValmeRio.View
             this.Column1.FillWeight = 20F;
             this.Column1.HeaderText = "油品编号";
             this.Column1.Name = "Column1";
+            this.Column1.ReadOnly = true;
             this.Column1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // Col_RawPre
