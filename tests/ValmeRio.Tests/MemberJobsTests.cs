@@ -23,7 +23,7 @@ namespace ValmeRio.Tests
     /// (CustomMemberField) with MemberSelect, RefuelCheckout and ConfirmPassword, against the
     /// members and records seeded for them (numbers I6-…, see the issue 6 block of seed.sql).
     /// </summary>
-    public class MemberJobsTests
+    public partial class MemberJobsTests
     {
         // ---------- helpers ----------
 
