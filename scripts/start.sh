@@ -14,5 +14,5 @@ if [ -z "$DISPLAY" ]; then
   sleep 1
   echo "no display: the program runs on the virtual display :99"
 fi
-export MONO_IOMAP=all LANG=zh_CN.UTF-8
+export MONO_IOMAP=all LANG=zh_CN.UTF-8 LC_CTYPE=C.UTF-8 MONO_WINFORMS_XIM_STYLE=disabled
 exec mono src/ValmeRio/bin/Debug/net48/ValmeRio.exe

@@ -19,7 +19,7 @@ if [ -z "$DISPLAY" ] || [ -n "$CI" ]; then
   for i in $(seq 1 50); do [ -s .run/display ] && break; sleep 0.1; done
   export DISPLAY=:$(cat .run/display)
 fi
-export MONO_IOMAP=all LANG=zh_CN.UTF-8
+export MONO_IOMAP=all LANG=zh_CN.UTF-8 LC_CTYPE=C.UTF-8
 export XDG_CONFIG_HOME="$ROOT/.run/test-home"
 export VALMERIO_CARD="$ROOT/.run/test-home/card.txt"
 export VALMERIO_TICKETS="$ROOT/.run/test-home/tickets"
