@@ -43,7 +43,7 @@ public static class Data
     /// </summary>
     public static bool IsSoftKey()
     {
-        if (Config == null || !Config.SoftKey || SoftKey())
+        if ((Config != null && !Config.SoftKey) || SoftKey())
             return true;
         string msg = "软件未注册，请插入加密狗。";
         if (MainForm != null)
