@@ -7,7 +7,8 @@ namespace ValmeRio.Tests
     /// <summary>
     /// Answers the message boxes and modal dialogs that a handler opens while it runs on the test's
     /// thread: a WinForms timer keeps ticking inside their modal loops, records each message box's
-    /// text and closes it with the given answer.
+    /// text and closes it with the given answer. While several are open, the first one opened
+    /// answers, and every one of them records the text.
     /// </summary>
     public sealed class Dialogs : IDisposable
     {
@@ -15,19 +16,25 @@ namespace ValmeRio.Tests
         private readonly Timer timer = new Timer { Interval = 50 };
         private readonly DialogResult answer;
         public Func<Form, bool> OnDialog;
+        private static readonly List<Dialogs> active = new List<Dialogs>();
 
         private Dialogs(DialogResult answer)
         {
             this.answer = answer;
+            active.Add(this);
             timer.Tick += delegate
             {
+                if (active.Count == 0 || active[0] != this) return;
                 foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
                 {
                     if (f.GetType().Name == "MessageBoxForm")
                     {
-                        foreach (Control c in f.Controls)
-                            if (!(c is Button) && !string.IsNullOrEmpty(c.Text)) Messages.Add(c.Text);
-                        Messages.Add(f.Text + ":" + GetText(f));
+                        foreach (Dialogs d in active)
+                        {
+                            foreach (Control c in f.Controls)
+                                if (!(c is Button) && !string.IsNullOrEmpty(c.Text)) d.Messages.Add(c.Text);
+                            d.Messages.Add(f.Text + ":" + GetText(f));
+                        }
                         Button button = null;
                         foreach (Control c in f.Controls)
                             if (c is Button && (((Button)c).DialogResult == this.answer || button == null)) button = (Button)c;
@@ -60,6 +67,7 @@ namespace ValmeRio.Tests
 
         public void Dispose()
         {
+            active.Remove(this);
             timer.Stop();
             timer.Dispose();
         }
