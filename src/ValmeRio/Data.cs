@@ -62,6 +62,31 @@ public static class Data
     }
 
     /// <summary>
+    /// The serial number of an RFID card on the reader that no member holds, for issuing it;
+    /// otherwise the user is told why and null is returned.
+    /// </summary>
+    public static string ReadUnusedRFIDCard()
+    {
+        if (!Config.RFIDOpen)
+        {
+            MainForm.MsgError("未开启感应式IC卡设备。");
+            return null;
+        }
+        string serialNumber = ReadSerialNumberFromRFID();
+        if (string.IsNullOrEmpty(serialNumber))
+        {
+            MainForm.MsgError("请在感应区域放置感应式IC卡。");
+            return null;
+        }
+        if (Call.Service.Member_Exist_OnlyCard(serialNumber))
+        {
+            MainForm.MsgError("该IC卡已被其他会员使用。");
+            return null;
+        }
+        return serialNumber;
+    }
+
+    /// <summary>
     /// The member number written on the contact card, or empty when no card can be read.
     /// </summary>
     public static string ReadCardNumberFromICCard()

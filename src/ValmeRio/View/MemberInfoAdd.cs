@@ -100,23 +100,8 @@ namespace ValmeRio.View
 
         private void btnReadCard_Click(object sender, EventArgs e)
         {
-            if (!Data.Config.RFIDOpen)
-            {
-                Data.MainForm.MsgError("未开启感应式IC卡设备。");
-                return;
-            }
-            string serialNumber = Data.ReadSerialNumberFromRFID();
-            if (string.IsNullOrEmpty(serialNumber))
-            {
-                Data.MainForm.MsgError("请在感应区域放置感应式IC卡。");
-                return;
-            }
-            if (Call.Service.Member_Exist_OnlyCard(serialNumber))
-            {
-                Data.MainForm.MsgError("该IC卡已被其他会员使用。");
-                return;
-            }
-            txtOnlyCard.Text = serialNumber;
+            string serialNumber = Data.ReadUnusedRFIDCard();
+            if (serialNumber != null) txtOnlyCard.Text = serialNumber;
         }
 
         private void btnSave_Click(object sender, EventArgs e)
