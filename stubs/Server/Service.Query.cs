@@ -65,36 +65,36 @@ namespace ValmeRio.Server
         [WebMethod, SoapHeader("FSoapHeaderValue")]
         public DataTable Consume_View_SUM(string strWhere)
         {
-            return Sum("View_Consume", "COALESCE(SUM(PayAmount), 0) AS PayAmount, COALESCE(SUM(OilL), 0) AS OilL, COALESCE(SUM(TotalPre), 0) AS TotalPre, " +
-                "COALESCE(SUM(CardPay), 0) AS CardPay, COALESCE(SUM(CashPay), 0) AS CashPay, COALESCE(SUM(OtherPay), 0) AS OtherPay, " +
-                "COALESCE(SUM(ParentPay), 0) AS ParentPay, COALESCE(SUM(Arrearage), 0) AS Arrearage, COALESCE(SUM(Cent), 0) AS Cent", strWhere);
+            return Sum("View_Consume", "SUM(PayAmount) AS PayAmount, SUM(OilL) AS OilL, SUM(TotalPre) AS TotalPre, " +
+                "SUM(CardPay) AS CardPay, SUM(CashPay) AS CashPay, SUM(OtherPay) AS OtherPay, " +
+                "SUM(ParentPay) AS ParentPay, SUM(Arrearage) AS Arrearage, SUM(Cent) AS Cent", strWhere);
         }
 
         [WebMethod, SoapHeader("FSoapHeaderValue")]
         public DataTable MemberRecharge_View_SUM(string strWhere)
         {
-            return Sum("View_Recharge", "COALESCE(SUM(Fare), 0) AS Fare, COALESCE(SUM(GiveFare), 0) AS GiveFare, COALESCE(SUM(SumFare), 0) AS SumFare", strWhere);
+            return Sum("View_Recharge", "SUM(Fare) AS Fare, SUM(GiveFare) AS GiveFare, SUM(SumFare) AS SumFare", strWhere);
         }
 
         [WebMethod, SoapHeader("FSoapHeaderValue")]
         public DataTable Member_View_SUM(string strWhere)
         {
-            return Sum("View_Member", "COALESCE(SUM(Fare), 0) AS Fare, COALESCE(SUM(Cent), 0) AS Cent, COALESCE(SUM(PayFare), 0) AS PayFare, " +
-                "COALESCE(SUM(SumCent), 0) AS SumCent, COALESCE(SUM(Arrearage), 0) AS Arrearage", strWhere);
+            return Sum("View_Member", "SUM(Fare) AS Fare, SUM(Cent) AS Cent, SUM(PayFare) AS PayFare, " +
+                "SUM(SumCent) AS SumCent, SUM(Arrearage) AS Arrearage", strWhere);
         }
 
         [WebMethod, SoapHeader("FSoapHeaderValue")]
         public DataTable Cent_View_SUM(string strWhere)
         {
-            return Sum("View_Cent", "COALESCE(SUM(SendCent), 0) AS SendCent, COALESCE(SUM(RevcCent), 0) AS RevcCent", strWhere);
+            return Sum("View_Cent", "SUM(SendCent) AS SendCent, SUM(RevcCent) AS RevcCent", strWhere);
         }
 
         /// <summary>Amount: debts (Type 0), ReAmount: repayments (Type 1).</summary>
         [WebMethod, SoapHeader("FSoapHeaderValue")]
         public DataTable Arrearage_View_SUM(string strWhere)
         {
-            return Sum("View_Arrearage", "COALESCE(SUM(CASE WHEN Type = 0 THEN Amount END), 0) AS Amount, " +
-                "COALESCE(SUM(CASE WHEN Type = 1 THEN Amount END), 0) AS ReAmount", strWhere);
+            return Sum("View_Arrearage", "SUM(CASE WHEN Type = 0 THEN Amount ELSE 0 END) AS Amount, " +
+                "SUM(CASE WHEN Type = 1 THEN Amount ELSE 0 END) AS ReAmount", strWhere);
         }
     }
 }
