@@ -9,7 +9,7 @@ source scripts/services.sh
 start_db
 start_server
 if [ -z "$DISPLAY" ]; then
-  Xvfb :99 -screen 0 1280x900x24 -nolisten tcp >/dev/null 2>&1 &
+  Xvfb :99 -screen 0 1600x1000x24 -nolisten tcp >/dev/null 2>&1 &
   export DISPLAY=:99
   sleep 1
   echo "no display: the program runs on the virtual display :99"

@@ -13,7 +13,7 @@ reset_db
 start_server
 if [ -z "$DISPLAY" ] || [ -n "$CI" ]; then
   mkdir -p .run
-  Xvfb -displayfd 3 -screen 0 1280x900x24 -nolisten tcp 3>.run/display 2>/dev/null &
+  Xvfb -displayfd 3 -screen 0 1600x1000x24 -nolisten tcp 3>.run/display 2>/dev/null &
   XVFB_PID=$!
   trap 'stop_services; kill $XVFB_PID 2>/dev/null' EXIT
   for i in $(seq 1 50); do [ -s .run/display ] && break; sleep 0.1; done

@@ -167,9 +167,19 @@ namespace DevComponents.DotNetBar.Controls
         }
     }
 
+    /// <summary>Holds a double or nothing: text put in it (an edit left empty commits "") is stored
+    /// as its number, or null when it is blank or no number.</summary>
     public class DataGridViewDoubleInputCell : DataGridViewTextBoxCell
     {
         public override Type ValueType { get { return base.ValueType ?? typeof(double); } set { base.ValueType = value; } }
+
+        protected override bool SetValue(int rowIndex, object value)
+        {
+            double d;
+            if (value is string || value is DBNull)
+                value = double.TryParse(value as string, out d) ? (object)d : null;
+            return base.SetValue(rowIndex, value);
+        }
 
         protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle,
             TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)

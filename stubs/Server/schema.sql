@@ -149,7 +149,7 @@ CREATE TABLE Member (
   Name VARCHAR(50) NOT NULL DEFAULT '',
   Birthday DATETIME NULL,
   LunarCalendar TINYINT(1) NOT NULL DEFAULT 0,
-  LastDate DATETIME NULL,                         -- expiry date, NULL = never
+  LastDate DATETIME NOT NULL DEFAULT '2099-12-31', -- expiry date; the walk-in member's far date
   CreateDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
   MTel VARCHAR(50) NOT NULL DEFAULT '',
   Tel VARCHAR(50) NOT NULL DEFAULT '',

@@ -23,7 +23,8 @@ namespace ValmeRio.Tests
             int id = Call.Service.Member_Add(new Model_Member
             {
                 Number = number, Name = "测试" + number, ClassID = 2, PID = pid, OnlyCard = onlyCard,
-                Password = password.Length == 0 ? "" : Call.Encrypt(password), ShopID = Data.Shop.ID, OperID = Data.Oper.ID
+                Password = password.Length == 0 ? "" : Call.Encrypt(password), ShopID = Data.Shop.ID, OperID = Data.Oper.ID,
+                LastDate = new DateTime(2099, 12, 31)
             });
             Assert.True(id > 0, "Member_Add " + number + " gave " + id);
             return id;
@@ -58,7 +59,6 @@ namespace ValmeRio.Tests
                     C<TextBoxX>(add, "txtName").Text = "张三";
                     C<TextBoxX>(add, "txtMTel").Text = "13800000001";
                     C<TextBoxX>(add, "txtPassword").Text = "1234";
-                    C<CheckBoxX>(add, "chkLastDate").Checked = true;
                     C<DevComponents.Editors.DateTimeAdv.DateTimeInput>(add, "dtLastDate").Value = new DateTime(2030, 6, 30);
                     Card("I7-RFID-A1");
                     Session.Click(add, "btnReadCard_Click");

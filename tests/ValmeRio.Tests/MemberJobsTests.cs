@@ -466,6 +466,24 @@ namespace ValmeRio.Tests
         }
 
         [Fact]
+        public void Refuel_AfterAChangeOfMemberWithNoOilChosen_BooksNothing()
+        {
+            Session.OnUi(() =>
+            {
+                Session.LogIn();
+                Session.BehindSoftKey();
+                MemberRefuelMgr v = OpenRefuel("I6-F02");
+                Fuel(v, 1, 30);
+                Loaded(v, "0000", () => Session.Click(v, "btn0000_Click"));
+                int walkIns = Consumes(1).Rows.Count;
+                Dialogs d = Pay(v);
+                Assert.True(d.Said("油品不能为空。"));
+                Assert.Equal(walkIns, Consumes(1).Rows.Count);
+                v.Close();
+            });
+        }
+
+        [Fact]
         public void DeleteWrongRecord_UndoesTheRefuelAndRestoresTheBalance()
         {
             Session.OnUi(() =>

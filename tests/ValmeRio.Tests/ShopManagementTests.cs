@@ -343,6 +343,34 @@ namespace ValmeRio.Tests
         }
 
         [Fact]
+        public void ARateCellEnteredAndLeftEmptyIsSavedAsZero()
+        {
+            Session.OnUi(() =>
+            {
+                Session.LogIn();
+                Session.BehindSoftKey();
+                MemberClassAdd add = Show(new MemberClassAdd());
+                Session.Get<TextBoxX>(add, "txtName").Text = "i9空率类";
+                FDataGridView cent = Session.Get<FDataGridView>(add, "CentDGV");
+                cent.Focus();
+                cent.CurrentCell = OilRow(cent, 1).Cells[2];
+                cent.BeginEdit(true);
+                cent.EditingControl.Text = "";
+                cent.CurrentCell = OilRow(cent, 2).Cells[2];
+                cent.BeginEdit(true);
+                cent.EditingControl.Text = "1";
+                Session.Click(add, "btnSave_Click");
+                Assert.Equal(DialogResult.OK, add.DialogResult);
+                add.Close();
+
+                int id = IdOf(Call.Service.MemberClass_GetAllList(), "i9空率类");
+                DataTable pre = Call.Service.MemberClassPre_GetList("MemberClassID=" + id);
+                Assert.Equal(0m, Convert.ToDecimal(pre.Select("OilID = 1")[0]["Cent"]));
+                Assert.Equal(1m, Convert.ToDecimal(pre.Select("OilID = 2")[0]["Cent"]));
+            });
+        }
+
+        [Fact]
         public void TheDefaultPaymentIsShownByValueWhenCardPayIsOff()
         {
             Session.OnUi(() =>

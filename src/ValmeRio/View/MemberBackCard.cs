@@ -32,7 +32,7 @@ namespace ValmeRio.View
             txtNumber.Text = model.Number;
             txtName.Text = model.Name;
             txtBalance.Value = Convert.ToDouble(model.Fare);
-            txtCost.Value = Convert.ToDouble(Data.Config.BackCardCost);
+            txtCost.Value = Convert.ToDouble(Math.Min(model.Fare, Data.Config.BackCardCost));
             txtRefund.Value = Convert.ToDouble(Math.Max(0, model.Fare - Data.Config.BackCardCost));
             txtPassword.Enabled = !string.IsNullOrEmpty(model.Password);
         }

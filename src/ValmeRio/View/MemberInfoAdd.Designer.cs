@@ -33,7 +33,7 @@ namespace ValmeRio.View
             this.chkBirthday = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.dtBirthday = new DevComponents.Editors.DateTimeAdv.DateTimeInput();
             this.chkLunar = new DevComponents.DotNetBar.Controls.CheckBoxX();
-            this.chkLastDate = new DevComponents.DotNetBar.Controls.CheckBoxX();
+            this.lblLastDate = new DevComponents.DotNetBar.LabelX();
             this.dtLastDate = new DevComponents.Editors.DateTimeAdv.DateTimeInput();
             this.labelX7 = new DevComponents.DotNetBar.LabelX();
             this.txtOnlyCard = new DevComponents.DotNetBar.Controls.TextBoxX();
@@ -249,17 +249,14 @@ namespace ValmeRio.View
             this.chkLunar.TabIndex = 15;
             this.chkLunar.Text = "农历";
             // 
-            // chkLastDate
+            // lblLastDate
             // 
-            this.chkLastDate.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.chkLastDate.FocusCuesEnabled = false;
-            this.chkLastDate.Location = new System.Drawing.Point(265, 105);
-            this.chkLastDate.Name = "chkLastDate";
-            this.chkLastDate.Size = new System.Drawing.Size(75, 23);
-            this.chkLastDate.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.chkLastDate.TabIndex = 16;
-            this.chkLastDate.Text = "到期日期";
-            this.chkLastDate.CheckedChanged += new System.EventHandler(this.chkLastDate_CheckedChanged);
+            this.lblLastDate.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lblLastDate.Location = new System.Drawing.Point(265, 105);
+            this.lblLastDate.Name = "lblLastDate";
+            this.lblLastDate.Size = new System.Drawing.Size(75, 23);
+            this.lblLastDate.TabIndex = 16;
+            this.lblLastDate.Text = "到期日期";
             // 
             // dtLastDate
             // 
@@ -461,7 +458,7 @@ namespace ValmeRio.View
             this.panelEx1.Controls.Add(this.txtOnlyCard);
             this.panelEx1.Controls.Add(this.labelX7);
             this.panelEx1.Controls.Add(this.dtLastDate);
-            this.panelEx1.Controls.Add(this.chkLastDate);
+            this.panelEx1.Controls.Add(this.lblLastDate);
             this.panelEx1.Controls.Add(this.chkLunar);
             this.panelEx1.Controls.Add(this.dtBirthday);
             this.panelEx1.Controls.Add(this.chkBirthday);
@@ -533,7 +530,7 @@ namespace ValmeRio.View
         private DevComponents.DotNetBar.Controls.CheckBoxX chkBirthday;
         private DevComponents.Editors.DateTimeAdv.DateTimeInput dtBirthday;
         private DevComponents.DotNetBar.Controls.CheckBoxX chkLunar;
-        private DevComponents.DotNetBar.Controls.CheckBoxX chkLastDate;
+        private DevComponents.DotNetBar.LabelX lblLastDate;
         private DevComponents.Editors.DateTimeAdv.DateTimeInput dtLastDate;
         private DevComponents.DotNetBar.LabelX labelX7;
         private DevComponents.DotNetBar.Controls.TextBoxX txtOnlyCard;

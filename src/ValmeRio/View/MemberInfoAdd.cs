@@ -68,8 +68,7 @@ namespace ValmeRio.View
                 chkBirthday.Checked = model.Birthday.Year > 1900;
                 if (chkBirthday.Checked) dtBirthday.Value = model.Birthday;
                 chkLunar.Checked = model.LunarCalendar;
-                chkLastDate.Checked = model.LastDate.Year > 1900;
-                if (chkLastDate.Checked) dtLastDate.Value = model.LastDate;
+                dtLastDate.Value = model.LastDate;
                 txtOnlyCard.Text = model.OnlyCard;
                 btnReadCard.Enabled = false;
                 txtRemark.Text = model.Remark;
@@ -83,19 +82,14 @@ namespace ValmeRio.View
             else
             {
                 cbbClass.SelectedValue = Data.Config.MemberClass;
+                dtLastDate.Value = new DateTime(2099, 12, 31);
             }
             chkBirthday_CheckedChanged(null, null);
-            chkLastDate_CheckedChanged(null, null);
         }
 
         private void chkBirthday_CheckedChanged(object sender, EventArgs e)
         {
             dtBirthday.Enabled = chkLunar.Enabled = chkBirthday.Checked;
-        }
-
-        private void chkLastDate_CheckedChanged(object sender, EventArgs e)
-        {
-            dtLastDate.Enabled = chkLastDate.Checked;
         }
 
         private void btnReadCard_Click(object sender, EventArgs e)
@@ -134,7 +128,7 @@ namespace ValmeRio.View
                 m.Password = txtPassword.Text.Length == 0 ? string.Empty : Call.Encrypt(txtPassword.Text);
             m.Birthday = chkBirthday.Checked ? dtBirthday.Value.Date : DateTime.MinValue;
             m.LunarCalendar = chkBirthday.Checked && chkLunar.Checked;
-            m.LastDate = chkLastDate.Checked ? dtLastDate.Value.Date : DateTime.MinValue;
+            m.LastDate = dtLastDate.Value.Date;
             m.Remark = txtRemark.Text;
             m.Custom1 = txtCustom1.Text;
             m.Custom2 = txtCustom2.Text;

@@ -312,6 +312,12 @@ namespace ValmeRio.View
         private void btnOK_Click(object sender, EventArgs e)
         {
             if (!Data.IsSoftKey()) return;
+            if (Member != null && cbtOil.SelectedIndex < 0)
+            {
+                this.MainForm.MsgError("油品不能为空。");
+                cbtOil.Focus();
+                return;
+            }
             if (Member != null && txtFare.Value == 0)
             {
                 this.MainForm.MsgError("加油金额不能为0或为空。");

@@ -49,6 +49,11 @@ namespace ValmeRio.View
                 txtPrice.Value = Convert.ToDouble(rows[0]["Price"]);
                 btnEnable.Checked = Convert.ToBoolean(rows[0]["Enable"]);
             }
+            else
+            {
+                txtPrice.Value = Convert.ToDouble(model.Price);
+                btnEnable.Checked = model.Enable;
+            }
         }
 
         private void btnSave_Click(object sender, EventArgs e)
