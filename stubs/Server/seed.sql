@@ -30,14 +30,14 @@ INSERT INTO MemberClassLimit (MemberClassID) VALUES (1), (2);
 -- The walk-in member.
 INSERT INTO Member (ID, ShopID, ClassID, Number, Name, LastDate, OperID) VALUES (1, 1, 1, '0000', '散客', '2099-12-31', 1);
 
--- Issue 8 (the Remind tab): members whose birthday or card expiry is near the day the database is
+-- The Remind tab: members whose birthday or card expiry is near the day the database is
 -- loaded, and one of each two months away, so the reminders have something to show and leave out.
 INSERT INTO Member (ShopID, ClassID, Number, Name, Birthday, LastDate, MTel, OperID) VALUES
   (1, 2, 'R8-B001', '明天生日', DATE_SUB(DATE_ADD(CURDATE(), INTERVAL 1 DAY), INTERVAL 30 YEAR), '2099-12-31', '13800000801', 1),
   (1, 2, 'R8-B060', '两月后生日', DATE_SUB(DATE_ADD(CURDATE(), INTERVAL 60 DAY), INTERVAL 30 YEAR), '2099-12-31', '13800000802', 1),
   (1, 2, 'R8-L003', '三天后到期', NULL, DATE_ADD(CURDATE(), INTERVAL 3 DAY), '13800000803', 1),
   (1, 2, 'R8-L060', '两月后到期', NULL, DATE_ADD(CURDATE(), INTERVAL 60 DAY), '13800000804', 1);
--- Issue 10 (repayment, points exchange, commission): a role with commission rates and an operator
+-- Repayment, points exchange and commission: a role with commission rates and an operator
 -- in it, members with debt and points whose rows agree with their balances, the consumes and
 -- recharges of January 2020 booked by that operator, and gifts.
 -- Commission of operator i10oper in January 2020: consumes 150 + 200 = 350 x 0.01 = 3.50,
@@ -71,7 +71,7 @@ INSERT INTO MemberRecharge (MemberID, ShopID, OperID, Type, Fare, GiveFare, SumF
 VALUES (@i10m2, 1, @i10oper, 1, -200, 0, -200, LAST_INSERT_ID(), '', '2020-01-07 11:00:00');
 
 INSERT INTO Goods (ShopID, Name, Cent) VALUES (1, '毛巾', 50), (1, '洗车券', 100), (1, '机油', 500);
--- Issue 6 (members, refuelling, queries): classes, members and records of tests/ValmeRio.Tests/MemberJobsTests.cs.
+-- Members, refuelling and queries: classes, members and records of tests/ValmeRio.Tests/MemberJobsTests.cs.
 -- Numbers start with I6-; the report records are dated 2020 so that they are found only by a 2020 query.
 -- I6折扣会员: 92# 0.50 off a litre, 95# 5% of the price off a litre, 0# barred; points per litre;
 -- at most 500 a time, 2 refuels a day, debt allowed up to 100.

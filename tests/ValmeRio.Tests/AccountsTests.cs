@@ -14,7 +14,7 @@ using Xunit;
 namespace ValmeRio.Tests
 {
     /// <summary>
-    /// Repayment, points exchange, gifts, commission and settings (issue 10), through the views'
+    /// Repayment, points exchange, gifts, commission and settings, through the views'
     /// handlers against the stand-in server. The members I10M01 (debt 100, 150 points) and I10M02
     /// (200 points), the operator i10oper with his January 2020 consumes and recharges, and the
     /// gifts 毛巾/洗车券/机油 come from the seed; each test uses its own of them.

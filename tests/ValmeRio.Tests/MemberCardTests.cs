@@ -13,7 +13,7 @@ using Xunit;
 namespace ValmeRio.Tests
 {
     /// <summary>
-    /// Issue 7: adding and editing members and sub-members, changing and returning cards, recharging.
+    /// Member cards: adding and editing members and sub-members, changing and returning cards, recharging.
     /// The members here are numbered "I7-…".
     /// </summary>
     public class MemberCardTests

@@ -19,9 +19,10 @@ using Xunit;
 namespace ValmeRio.Tests
 {
     /// <summary>
-    /// Issue 6: 会员信息 (MemberMgr), 会员加油 (MemberRefuelMgr), 统计查询 (QueryMgr) and 自定义字段
+    /// 会员信息 (MemberMgr), 会员加油 (MemberRefuelMgr), 统计查询 (QueryMgr) and 自定义字段
     /// (CustomMemberField) with MemberSelect, RefuelCheckout and ConfirmPassword, against the
-    /// members and records seeded for them (numbers I6-…, see the issue 6 block of seed.sql).
+    /// members and records seeded for them (numbers I6-…, see the members, refuelling and queries
+    /// block of seed.sql).
     /// </summary>
     public partial class MemberJobsTests
     {

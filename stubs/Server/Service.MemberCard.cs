@@ -1,7 +1,7 @@
-// Stand-in for the product's web service (issue 7): adding and editing members and sub-members,
-// changing and returning cards, recharging and undoing a wrong recharge. Balances move in one
-// transaction with their MemberRecharge rows (Type 0 recharge, 4 cash paid out at a card return,
-// 5 card returned).
+// Stand-in for the product's web service, member cards: adding and editing members and
+// sub-members, changing and returning cards, recharging and undoing a wrong recharge. Balances move
+// in one transaction with their MemberRecharge rows (Type 0 recharge, 4 cash paid out at a card
+// return, 5 card returned).
 using System;
 using System.Data;
 using System.Web.Services;

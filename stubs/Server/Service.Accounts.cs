@@ -1,5 +1,5 @@
-// Stand-in for the product's web service (issue 10): debt repayment, points exchange and points
-// given, the gift list, the operators' commission, and the settings (Config, SMSConfig).
+// Stand-in for the product's web service, accounts and settings: debt repayment, points exchange
+// and points given, the gift list, the operators' commission, and the settings (Config, SMSConfig).
 // Debt, points and their records move in one transaction.
 using System;
 using System.Data;

@@ -1,4 +1,4 @@
-// Stand-in for the product's web service: shop management (issue 9) — shops, operators, roles,
+// Stand-in for the product's web service: shop management — shops, operators, roles,
 // oils with their per-shop prices, and deleting member classes. Deletes are soft (_Del = 1), so
 // the rows that refer to a deleted shop, operator, role, oil or class stay readable.
 using System;
