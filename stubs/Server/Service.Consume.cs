@@ -23,7 +23,7 @@ namespace ValmeRio.Server
             int state = Convert.ToInt32(m["State"]);
             if (state == 1) return -3;
             if (state == 2) return -32;
-            if (m["LastDate"] != DBNull.Value && ((DateTime)m["LastDate"]).Date < DateTime.Today) return -4;
+            if (((DateTime)m["LastDate"]).Date < DateTime.Today) return -4;
             return 0;
         }
 

@@ -88,7 +88,7 @@ namespace ValmeRio.Server
         {
             return Db.Table("LastDateMember",
                 "SELECT * FROM (SELECT ID, Number, Name, ClassID, ClassName, LastDate, MTel, Fare, DATEDIFF(LastDate, @c) AS Days " +
-                "FROM View_Member WHERE LastDate IS NOT NULL AND (@class = 0 OR ClassID = @class)) l " +
+                "FROM View_Member WHERE (@class = 0 OR ClassID = @class)) l " +
                 "WHERE Days BETWEEN 0 AND @day ORDER BY Days, ID",
                 "@c", Calendar.Date, "@class", ClassID, "@day", Day);
         }

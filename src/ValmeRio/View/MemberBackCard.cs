@@ -32,8 +32,9 @@ namespace ValmeRio.View
             txtNumber.Text = model.Number;
             txtName.Text = model.Name;
             txtBalance.Value = Convert.ToDouble(model.Fare);
-            txtCost.Value = Convert.ToDouble(Math.Min(model.Fare, Data.Config.BackCardCost));
-            txtRefund.Value = Convert.ToDouble(Math.Max(0, model.Fare - Data.Config.BackCardCost));
+            decimal refund = Math.Max(0, model.Fare - Data.Config.BackCardCost);
+            txtCost.Value = Convert.ToDouble(model.Fare - refund);
+            txtRefund.Value = Convert.ToDouble(refund);
             txtPassword.Enabled = !string.IsNullOrEmpty(model.Password);
         }
 
