@@ -181,6 +181,14 @@ namespace DevComponents.DotNetBar.Controls
             return base.SetValue(rowIndex, value);
         }
 
+        /// <summary>An emptied cell holds no value, as DotNetBar's double input does when cleared.</summary>
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle,
+            TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            if (formattedValue is string && ((string)formattedValue).Trim().Length == 0) return null;
+            return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
+
         protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle,
             TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
         {

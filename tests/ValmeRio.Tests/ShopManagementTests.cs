@@ -343,7 +343,7 @@ namespace ValmeRio.Tests
         }
 
         [Fact]
-        public void ARateCellEnteredAndLeftEmptyIsSavedAsZero()
+        public void ARateCellEmptiedAndLeftInEditIsSavedAsZero()
         {
             Session.OnUi(() =>
             {
@@ -351,22 +351,25 @@ namespace ValmeRio.Tests
                 Session.BehindSoftKey();
                 MemberClassAdd add = Show(new MemberClassAdd());
                 Session.Get<TextBoxX>(add, "txtName").Text = "i9空率类";
-                FDataGridView cent = Session.Get<FDataGridView>(add, "CentDGV");
+                OilRow(Session.Get<FDataGridView>(add, "CentDGV"), 1).Cells[2].Value = 1;
+                Session.Click(add, "btnSave_Click");
+                add.Close();
+                int id = IdOf(Call.Service.MemberClass_GetAllList(), "i9空率类");
+
+                MemberClassAdd edit = Show(new MemberClassAdd(ViewMode.Edit, id));
+                FDataGridView cent = Session.Get<FDataGridView>(edit, "CentDGV");
                 cent.Focus();
                 cent.CurrentCell = OilRow(cent, 1).Cells[2];
                 cent.BeginEdit(true);
                 cent.EditingControl.Text = "";
                 cent.CurrentCell = OilRow(cent, 2).Cells[2];
-                cent.BeginEdit(true);
-                cent.EditingControl.Text = "1";
-                Session.Click(add, "btnSave_Click");
-                Assert.Equal(DialogResult.OK, add.DialogResult);
-                add.Close();
+                Assert.Equal(OilRow(cent, 2).Index, cent.CurrentCell.RowIndex);
+                Session.Click(edit, "btnSave_Click");
+                Assert.Equal(DialogResult.OK, edit.DialogResult);
+                edit.Close();
 
-                int id = IdOf(Call.Service.MemberClass_GetAllList(), "i9空率类");
                 DataTable pre = Call.Service.MemberClassPre_GetList("MemberClassID=" + id);
                 Assert.Equal(0m, Convert.ToDecimal(pre.Select("OilID = 1")[0]["Cent"]));
-                Assert.Equal(1m, Convert.ToDecimal(pre.Select("OilID = 2")[0]["Cent"]));
             });
         }
 
