@@ -35,9 +35,9 @@ public class TextEffect
     public string GetText()
     {
         string size = string.Format("size='{0}'", this.size);
-        // Red uses {0:X} without a width, so a red value under 16 gives one digit, e.g. (10,20,30)
-        // becomes "#A141E" rather than "#0A141E".
-        string color = string.Format("color='#{0:X}{1:X2}{2:X2}'", this.color.R, this.color.G, this.color.B);
+        // Each component is written as two hex digits, e.g. (10,20,30)
+        // becomes "#0A141E".
+        string color = string.Format("color='#{0:X2}{1:X2}{2:X2}'", this.color.R, this.color.G, this.color.B);
         // Text is inserted as is, so any markup characters it holds become part of the output.
         string source = string.Format("<font {1} {2}>{0}</font>", this.text, size, color);
         // Wrapping order puts underline outermost, e.g. bold and underline give "<u><b><font
