@@ -243,22 +243,26 @@ namespace ValmeRio
                 fTabControl.CloseForce(fTabControl.SelectTab);
             this.Hide();
             // If the new login is cancelled, the app quits. Close raises FormClosing, so the exit
-            // confirmation still appears first.
-            if (Login() == false)
+            // confirmation still appears first; declining it shows the login dialog again.
+            while (Login() == false)
             {
                 this.Close();
+                if (!this.IsDisposed) continue;
                 Application.Exit();
+                break;
             }
         }
 
         private void MainForm_Load(object sender, EventArgs e)
         {
             // Cancelling the first login dialog ends the application before the main window is
-            // used.
-            if (Login() == false)
+            // used; declining the exit confirmation shows the login dialog again.
+            while (Login() == false)
             {
                 this.Close();
+                if (!this.IsDisposed) continue;
                 Application.Exit();
+                break;
             }
         }
 
