@@ -124,7 +124,19 @@ namespace ValmeRio.View
             new Thread(
                 () =>
                 {
-                    dtAllInfo = Proxy.Member_View_GetList(strWhere.ToString());
+                    try
+                    {
+                        dtAllInfo = Proxy.Member_View_GetList(strWhere.ToString());
+                    }
+                    catch (Exception ex)
+                    {
+                        this.Invoke(new MethodInvoker(() =>
+                        {
+                            MainForm.HideLoading(true);
+                            MainForm.MsgError(ex.Message);
+                        }));
+                        return;
+                    }
 
                     this.Invoke(new MethodInvoker(() =>
                     {
