@@ -42,49 +42,60 @@ namespace ValmeRio.View
             this.MainForm.ShowLoading();
             new Thread(() =>
             {
-                DataTable dt_Oil;
-                List<WebService.Model_MemberClassOil> list_MemberClassOil = null;
-                if (MemberID > 0)
+                try
                 {
-                    Member = Proxy.Member_GetModel(MemberID);
-                    MemberClass = Proxy.MemberClass_GetModel(Member.ClassID);
-                    WebService.Model_MemberClassOil[] arr = Proxy.MemberClassOil_GetList_Array(string.Format("MemberClassID={0}", Member.ClassID));
-                    list_MemberClassOil = new List<WebService.Model_MemberClassOil>(arr);
-                    WebService.Model_MemberClassPre[] arr_MemberClassPre = Proxy.MemberClassPre_GetList_Array(string.Format("MemberClassID={0}", Member.ClassID));
-                    list_MemberClassPre = new List<WebService.Model_MemberClassPre>(arr_MemberClassPre);
-                }
-                dt_Oil = Proxy.Oil_View_GetList_Enable(Data.Shop.ID, true);
-                if (list_MemberClassOil != null)
-                {
-                    foreach (var item in list_MemberClassOil)
+                    DataTable dt_Oil;
+                    List<WebService.Model_MemberClassOil> list_MemberClassOil = null;
+                    if (MemberID > 0)
                     {
-                        for (int i = dt_Oil.Rows.Count - 1; i >= 0; i--)
+                        Member = Proxy.Member_GetModel(MemberID);
+                        MemberClass = Proxy.MemberClass_GetModel(Member.ClassID);
+                        WebService.Model_MemberClassOil[] arr = Proxy.MemberClassOil_GetList_Array(string.Format("MemberClassID={0}", Member.ClassID));
+                        list_MemberClassOil = new List<WebService.Model_MemberClassOil>(arr);
+                        WebService.Model_MemberClassPre[] arr_MemberClassPre = Proxy.MemberClassPre_GetList_Array(string.Format("MemberClassID={0}", Member.ClassID));
+                        list_MemberClassPre = new List<WebService.Model_MemberClassPre>(arr_MemberClassPre);
+                    }
+                    dt_Oil = Proxy.Oil_View_GetList_Enable(Data.Shop.ID, true);
+                    if (list_MemberClassOil != null)
+                    {
+                        foreach (var item in list_MemberClassOil)
                         {
-                            int OilID = Convert.ToInt32(dt_Oil.Rows[i]["ID"]);
-                            if (OilID == item.OilID)
+                            for (int i = dt_Oil.Rows.Count - 1; i >= 0; i--)
                             {
-                                dt_Oil.Rows.RemoveAt(i);
+                                int OilID = Convert.ToInt32(dt_Oil.Rows[i]["ID"]);
+                                if (OilID == item.OilID)
+                                {
+                                    dt_Oil.Rows.RemoveAt(i);
+                                }
                             }
                         }
                     }
-                }
-                this.Invoke(new MethodInvoker(() =>
-                {
-                    if (Member != null)
+                    this.Invoke(new MethodInvoker(() =>
                     {
-                        txtNumber.Text = Member.Number;
-                        txtCardNumber.Text = Member.Number;
-                        txtName.Text = Member.Name;
-                        txtBalance.Value = Convert.ToDouble(Member.Fare);
-                        txtCent.Value = Convert.ToDouble(Member.Cent);
-                        txtArrearage.Value = Convert.ToDouble(Member.Arrearage);
-                    }
-                    dt_Oil.Columns[0].ColumnName = "油品编号";
-                    dt_Oil.Columns[1].ColumnName = "油品名称";
-                    this.cbtOil.DataSource = dt_Oil;
-                    this.MainForm.HideLoading(true);
-                    if (Member == null) txtNumber.Focus(); else cbtOil.Focus();
-                }));
+                        if (Member != null)
+                        {
+                            txtNumber.Text = Member.Number;
+                            txtCardNumber.Text = Member.Number;
+                            txtName.Text = Member.Name;
+                            txtBalance.Value = Convert.ToDouble(Member.Fare);
+                            txtCent.Value = Convert.ToDouble(Member.Cent);
+                            txtArrearage.Value = Convert.ToDouble(Member.Arrearage);
+                        }
+                        dt_Oil.Columns[0].ColumnName = "油品编号";
+                        dt_Oil.Columns[1].ColumnName = "油品名称";
+                        this.cbtOil.DataSource = dt_Oil;
+                        this.MainForm.HideLoading(true);
+                        if (Member == null) txtNumber.Focus(); else cbtOil.Focus();
+                    }));
+                }
+                catch (Exception ex)
+                {
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        this.MainForm.HideLoading(true);
+                        this.MainForm.MsgError(ex.Message);
+                    }));
+                }
             })
             { IsBackground = true }.Start();
         }
@@ -156,12 +167,12 @@ namespace ValmeRio.View
             if (modelClass != null && modelClass.CentType == 0 && Member.ClassID!=1)
             {
                 dt = Call.Service.MemberClassPre_GetList(string.Format("MemberClassID={0} AND OilID={1}", MemberClassID, OilID));
-                txtOneCent.Text = (Convert.ToDecimal(txtFare.Value) * Convert.ToDecimal(dt.Rows[0]["Cent"])).ToString("N" + Data.Config.DecimalDigit);
+                txtOneCent.Text = (Convert.ToDecimal(txtFare.Value) * (dt.Rows.Count > 0 ? Convert.ToDecimal(dt.Rows[0]["Cent"]) : 0m)).ToString("N" + Data.Config.DecimalDigit);
             }
             else if (modelClass != null && modelClass.CentType == 1 && Member.ClassID != 1)
             {
                 dt = Call.Service.MemberClassPre_GetList(string.Format("MemberClassID={0} AND OilID={1}", MemberClassID, OilID));
-                txtOneCent.Text = (Convert.ToDecimal(txtL.Value) * Convert.ToDecimal(dt.Rows[0]["Cent"])).ToString("N" + Data.Config.DecimalDigit);
+                txtOneCent.Text = (Convert.ToDecimal(txtL.Value) * (dt.Rows.Count > 0 ? Convert.ToDecimal(dt.Rows[0]["Cent"]) : 0m)).ToString("N" + Data.Config.DecimalDigit);
             }
             else if (modelClass != null && Member.ClassID == 1)
             {
@@ -493,7 +504,7 @@ namespace ValmeRio.View
         private void dGV_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (!Data.IsPower(PowerType.会员加油_删除记录)) return;
-            if (e.RowIndex < 0) return;
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             // The last row is the 合计 row, not a record.
             if (dGV.IsTotalRow && e.RowIndex == dGV.DataTable.Rows.Count - 1) return;
             if (e.Button == MouseButtons.Right)
