@@ -26,33 +26,44 @@ namespace ValmeRio.View
             this.MainForm.ShowLoading();
             new Thread(() =>
             {
-                WebService.Model_Member model = Proxy.Member_GetModel(MemberID);
-                DataTable dt = Proxy.Arrearage_View_GetList_Sort(0, string.Format("MemberID={0}", MemberID), "ID Desc");
-                dt.Columns.Add("TypeName", typeof(string));
-                foreach (DataRow row in dt.Rows)
+                try
                 {
-                    row["TypeName"] = Data.FlagConvertValue("ArrearageType", Convert.ToInt32(row["Type"]));
+                    WebService.Model_Member model = Proxy.Member_GetModel(MemberID);
+                    DataTable dt = Proxy.Arrearage_View_GetList_Sort(0, string.Format("MemberID={0}", MemberID), "ID Desc");
+                    dt.Columns.Add("TypeName", typeof(string));
+                    foreach (DataRow row in dt.Rows)
+                    {
+                        row["TypeName"] = Data.FlagConvertValue("ArrearageType", Convert.ToInt32(row["Type"]));
+                    }
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        Member = model;
+                        if (Member != null)
+                        {
+                            txtNumber.Text = Member.Number;
+                            txtName.Text = Member.Name;
+                            txtArrearage.Value = Convert.ToDouble(Member.Arrearage);
+                        }
+                        dGV.DataTable = dt;
+                        txtRecord.Text = "记录：" + dt.Rows.Count.ToString();
+                        txtTotalAmount.Text = "欠款合计：" + Sum(dt, "Type=0").ToString("N" + Data.Config.DecimalDigit);
+                        txtTotalReAmount.Text = "还款合计：" + Sum(dt, "Type=1").ToString("N" + Data.Config.DecimalDigit);
+                        foreach (DataGridViewRow row in dGV.Rows)
+                        {
+                            if (Convert.ToInt32(dt.Rows[row.Index]["Type"]) == 0) row.Cells["Col_TypeName"].Style.ForeColor = Color.Red;
+                        }
+                        this.MainForm.HideLoading(true);
+                        txtFare.Focus();
+                    }));
                 }
-                this.Invoke(new MethodInvoker(() =>
+                catch (Exception ex)
                 {
-                    Member = model;
-                    if (Member != null)
+                    this.Invoke(new MethodInvoker(() =>
                     {
-                        txtNumber.Text = Member.Number;
-                        txtName.Text = Member.Name;
-                        txtArrearage.Value = Convert.ToDouble(Member.Arrearage);
-                    }
-                    dGV.DataTable = dt;
-                    txtRecord.Text = "记录：" + dt.Rows.Count.ToString();
-                    txtTotalAmount.Text = "欠款合计：" + Sum(dt, "Type=0").ToString("N" + Data.Config.DecimalDigit);
-                    txtTotalReAmount.Text = "还款合计：" + Sum(dt, "Type=1").ToString("N" + Data.Config.DecimalDigit);
-                    foreach (DataGridViewRow row in dGV.Rows)
-                    {
-                        if (Convert.ToInt32(dt.Rows[row.Index]["Type"]) == 0) row.Cells["Col_TypeName"].Style.ForeColor = Color.Red;
-                    }
-                    this.MainForm.HideLoading(true);
-                    txtFare.Focus();
-                }));
+                        this.MainForm.HideLoading(true);
+                        this.MainForm.MsgError(ex.Message);
+                    }));
+                }
             })
             { IsBackground = true }.Start();
         }

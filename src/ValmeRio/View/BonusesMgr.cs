@@ -25,43 +25,54 @@ namespace ValmeRio.View
             this.MainForm.ShowLoading();
             new Thread(() =>
             {
-                DataTable dt_Oper = Proxy.Oper_GetList(" _Del = 0 ");//操作员
-                DataRow dr = dt_Oper.NewRow();
-                dr["Name"] = "全部";
-                dr["ID"] = 0;
-                dt_Oper.Rows.InsertAt(dr, 0);
-
-                DataTable dt_Shop = null;
-                if (Data.IsPower(PowerType.数据查询_统计查询_分店查询))
+                try
                 {
-                    dt_Shop = Proxy.Shop_GetList("_Del=0");//店铺
-                    dr = dt_Shop.NewRow();
+                    DataTable dt_Oper = Proxy.Oper_GetList(" _Del = 0 ");//操作员
+                    DataRow dr = dt_Oper.NewRow();
                     dr["Name"] = "全部";
                     dr["ID"] = 0;
-                    dt_Shop.Rows.InsertAt(dr, 0);
-                }
-                this.Invoke(new MethodInvoker(() =>
-                {
-                    cbbOper.DisplayMember = "Name";
-                    cbbOper.ValueMember = "ID";
-                    cbbOper.DataSource = dt_Oper;
+                    dt_Oper.Rows.InsertAt(dr, 0);
 
-                    cbbShop.DisplayMember = "Name";
-                    cbbShop.ValueMember = "ID";
+                    DataTable dt_Shop = null;
                     if (Data.IsPower(PowerType.数据查询_统计查询_分店查询))
                     {
-                        cbbShop.DataSource = dt_Shop;
-                        cbbShop.SelectedValue = 0;
-                        cbbShop.Enabled = true;
+                        dt_Shop = Proxy.Shop_GetList("_Del=0");//店铺
+                        dr = dt_Shop.NewRow();
+                        dr["Name"] = "全部";
+                        dr["ID"] = 0;
+                        dt_Shop.Rows.InsertAt(dr, 0);
                     }
-                    else
+                    this.Invoke(new MethodInvoker(() =>
                     {
-                        cbbShop.DataSource = new WebService.Model_Shop[] { Data.Shop };
-                        cbbShop.SelectedValue = Data.Shop.ID;
-                        cbbShop.Enabled = false;
-                    }
-                    this.MainForm.HideLoading(true);
-                }));
+                        cbbOper.DisplayMember = "Name";
+                        cbbOper.ValueMember = "ID";
+                        cbbOper.DataSource = dt_Oper;
+
+                        cbbShop.DisplayMember = "Name";
+                        cbbShop.ValueMember = "ID";
+                        if (Data.IsPower(PowerType.数据查询_统计查询_分店查询))
+                        {
+                            cbbShop.DataSource = dt_Shop;
+                            cbbShop.SelectedValue = 0;
+                            cbbShop.Enabled = true;
+                        }
+                        else
+                        {
+                            cbbShop.DataSource = new WebService.Model_Shop[] { Data.Shop };
+                            cbbShop.SelectedValue = Data.Shop.ID;
+                            cbbShop.Enabled = false;
+                        }
+                        this.MainForm.HideLoading(true);
+                    }));
+                }
+                catch (Exception ex)
+                {
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        this.MainForm.HideLoading(true);
+                        this.MainForm.MsgError(ex.Message);
+                    }));
+                }
             })
             { IsBackground = true }.Start();
         }
@@ -81,23 +92,34 @@ namespace ValmeRio.View
             this.MainForm.ShowLoading();
             new Thread(() =>
             {
-                DataTable dt = Proxy.Bonuses_View_GetList_Sort(0, where, "OperID");
-                this.Invoke(new MethodInvoker(() =>
+                try
                 {
-                    dGV.DataTable = dt;
-                    dGV.IsTotalRow = false;
-                    txtRecord.Text = "记录：" + dt.Rows.Count.ToString();
-                    if (dt.Rows.Count > 0)
+                    DataTable dt = Proxy.Bonuses_View_GetList_Sort(0, where, "OperID");
+                    this.Invoke(new MethodInvoker(() =>
                     {
-                        DataRow total = dGV.TotalRow("OperID", "ShopID", "BonusConsume", "BonusCard");
-                        txtTotalBonus.Text = "提成合计：" + Convert.ToDecimal(total["Bonus"]).ToString("N2");
-                    }
-                    else
+                        dGV.DataTable = dt;
+                        dGV.IsTotalRow = false;
+                        txtRecord.Text = "记录：" + dt.Rows.Count.ToString();
+                        if (dt.Rows.Count > 0)
+                        {
+                            DataRow total = dGV.TotalRow("OperID", "ShopID", "BonusConsume", "BonusCard");
+                            txtTotalBonus.Text = "提成合计：" + Convert.ToDecimal(total["Bonus"]).ToString("N2");
+                        }
+                        else
+                        {
+                            txtTotalBonus.Text = "提成合计：0";
+                        }
+                        this.MainForm.HideLoading(true);
+                    }));
+                }
+                catch (Exception ex)
+                {
+                    this.Invoke(new MethodInvoker(() =>
                     {
-                        txtTotalBonus.Text = "提成合计：0";
-                    }
-                    this.MainForm.HideLoading(true);
-                }));
+                        this.MainForm.HideLoading(true);
+                        this.MainForm.MsgError(ex.Message);
+                    }));
+                }
             })
             { IsBackground = true }.Start();
         }

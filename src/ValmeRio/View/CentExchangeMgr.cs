@@ -34,23 +34,34 @@ namespace ValmeRio.View
             this.MainForm.ShowLoading();
             new Thread(() =>
             {
-                WebService.Model_Member model = Proxy.Member_GetModel(MemberID);
-                DataTable dt = Proxy.Cent_View_GetList_Sort(0, string.Format("MemberID={0}", MemberID), "ID Desc");
-                this.Invoke(new MethodInvoker(() =>
+                try
                 {
-                    Member = model;
-                    if (Member != null)
+                    WebService.Model_Member model = Proxy.Member_GetModel(MemberID);
+                    DataTable dt = Proxy.Cent_View_GetList_Sort(0, string.Format("MemberID={0}", MemberID), "ID Desc");
+                    this.Invoke(new MethodInvoker(() =>
                     {
-                        txtNumber.Text = Member.Number;
-                        txtName.Text = Member.Name;
-                        txtCent.Value = Convert.ToDouble(Member.Cent);
-                    }
-                    dGV.DataTable = dt;
-                    txtRecord.Text = "记录：" + dt.Rows.Count.ToString();
-                    txtTotalSendCent.Text = "兑换积分：" + Convert.ToDecimal(dt.Rows.Count > 0 ? dt.Compute("sum(SendCent)", "") : 0).ToString("N2");
-                    txtTotalRevcCent.Text = "赠送积分：" + Convert.ToDecimal(dt.Rows.Count > 0 ? dt.Compute("sum(RevcCent)", "") : 0).ToString("N2");
-                    this.MainForm.HideLoading(true);
-                }));
+                        Member = model;
+                        if (Member != null)
+                        {
+                            txtNumber.Text = Member.Number;
+                            txtName.Text = Member.Name;
+                            txtCent.Value = Convert.ToDouble(Member.Cent);
+                        }
+                        dGV.DataTable = dt;
+                        txtRecord.Text = "记录：" + dt.Rows.Count.ToString();
+                        txtTotalSendCent.Text = "兑换积分：" + Convert.ToDecimal(dt.Rows.Count > 0 ? dt.Compute("sum(SendCent)", "") : 0).ToString("N2");
+                        txtTotalRevcCent.Text = "赠送积分：" + Convert.ToDecimal(dt.Rows.Count > 0 ? dt.Compute("sum(RevcCent)", "") : 0).ToString("N2");
+                        this.MainForm.HideLoading(true);
+                    }));
+                }
+                catch (Exception ex)
+                {
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        this.MainForm.HideLoading(true);
+                        this.MainForm.MsgError(ex.Message);
+                    }));
+                }
             })
             { IsBackground = true }.Start();
         }

@@ -26,18 +26,29 @@ namespace ValmeRio.View
             MainForm.ShowLoading();
             new Thread(() =>
             {
-                DataTable dt = Proxy.MemberClass_GetAllList();
-                dt.Columns.Add("CentTypeName", typeof(string));
-                foreach (DataRow row in dt.Rows)
+                try
                 {
-                    row["CentTypeName"] = Convert.ToInt32(row["CentType"]) == 1 ? "按加油升数" : "按加油金额";
-                }
+                    DataTable dt = Proxy.MemberClass_GetAllList();
+                    dt.Columns.Add("CentTypeName", typeof(string));
+                    foreach (DataRow row in dt.Rows)
+                    {
+                        row["CentTypeName"] = Convert.ToInt32(row["CentType"]) == 1 ? "按加油升数" : "按加油金额";
+                    }
 
-                this.Invoke(new MethodInvoker(() =>
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        MainForm.HideLoading(true);
+                        dGV.DataTable = dt;
+                    }));
+                }
+                catch (Exception ex)
                 {
-                    MainForm.HideLoading(true);
-                    dGV.DataTable = dt;
-                }));
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        MainForm.HideLoading(true);
+                        MainForm.MsgError(ex.Message);
+                    }));
+                }
             })
             { IsBackground = true }.Start();
         }

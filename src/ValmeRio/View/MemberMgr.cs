@@ -70,23 +70,34 @@ namespace ValmeRio.View
 
             new Thread(() =>
             {
-
-                DataTable dt = Proxy.MemberClass_GetAllList();
-                DataRow dr = dt.NewRow();
-                dr["Name"] = "全部";
-                dr["ID"] = 0;
-                dt.Rows.InsertAt(dr, 0);
-
-                Invoke(new MethodInvoker(() =>
+                try
                 {
-                    cbbClass.ComboBoxEx.DisplayMember = "Name";
-                    cbbClass.ComboBoxEx.ValueMember = "ID";
-                    cbbClass.ComboBoxEx.DataSource = dt;
 
-                    MainForm.HideLoading(true);
+                    DataTable dt = Proxy.MemberClass_GetAllList();
+                    DataRow dr = dt.NewRow();
+                    dr["Name"] = "全部";
+                    dr["ID"] = 0;
+                    dt.Rows.InsertAt(dr, 0);
 
-                    Load_MemberData();
-                }));
+                    Invoke(new MethodInvoker(() =>
+                    {
+                        cbbClass.ComboBoxEx.DisplayMember = "Name";
+                        cbbClass.ComboBoxEx.ValueMember = "ID";
+                        cbbClass.ComboBoxEx.DataSource = dt;
+
+                        MainForm.HideLoading(true);
+
+                        Load_MemberData();
+                    }));
+                }
+                catch (Exception ex)
+                {
+                    Invoke(new MethodInvoker(() =>
+                    {
+                        MainForm.HideLoading(true);
+                        MainForm.MsgError(ex.Message);
+                    }));
+                }
             })
             { IsBackground = true }.Start();
         }

@@ -31,19 +31,30 @@ namespace ValmeRio.View
             this.MainForm.ShowLoading();
             new Thread(() =>
             {
-                WebService.Model_Member model = Proxy.Member_GetModel(MemberID);
-                this.Invoke(new MethodInvoker(() =>
+                try
                 {
-                    Member = model;
-                    if (Member != null)
+                    WebService.Model_Member model = Proxy.Member_GetModel(MemberID);
+                    this.Invoke(new MethodInvoker(() =>
                     {
-                        txtNumber.Text = Member.Number;
-                        txtName.Text = Member.Name;
-                        txtBalance.Value = Convert.ToDouble(Member.Fare);
-                    }
-                    this.MainForm.HideLoading(true);
-                    txtFare.Focus();
-                }));
+                        Member = model;
+                        if (Member != null)
+                        {
+                            txtNumber.Text = Member.Number;
+                            txtName.Text = Member.Name;
+                            txtBalance.Value = Convert.ToDouble(Member.Fare);
+                        }
+                        this.MainForm.HideLoading(true);
+                        txtFare.Focus();
+                    }));
+                }
+                catch (Exception ex)
+                {
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        this.MainForm.HideLoading(true);
+                        this.MainForm.MsgError(ex.Message);
+                    }));
+                }
             })
             { IsBackground = true }.Start();
         }
@@ -52,11 +63,18 @@ namespace ValmeRio.View
         {
             new Thread(() =>
             {
-                DataTable dt = Proxy.MemberRecharge_View_GetList_Sort(0, string.Format("MemberID={0} AND Type=0", MemberID), "ID Desc");
-                this.Invoke(new MethodInvoker(() =>
+                try
                 {
-                    dGV.DataTable = dt;
-                }));
+                    DataTable dt = Proxy.MemberRecharge_View_GetList_Sort(0, string.Format("MemberID={0} AND Type=0", MemberID), "ID Desc");
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        dGV.DataTable = dt;
+                    }));
+                }
+                catch (Exception ex)
+                {
+                    this.Invoke(new MethodInvoker(() => this.MainForm.MsgError(ex.Message)));
+                }
             })
             { IsBackground = true }.Start();
         }

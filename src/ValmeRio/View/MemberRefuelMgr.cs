@@ -110,34 +110,41 @@ namespace ValmeRio.View
                 }
                 new Thread(() =>
                 {
-                    DataTable dt = Proxy.Consume_View_GetList_Sort(0, string.Format("MemberID={0}", MemberID), "ID Desc");
-                    this.Invoke(new MethodInvoker(() =>
+                    try
                     {
-                        dGV.DataTable = dt;
-                        dGV.TotalRow();
-                        Warning();
-                        txtRecord.Text = "记录：" + dt.Rows.Count.ToString();
-                        if (dt.Rows.Count > 0)
+                        DataTable dt = Proxy.Consume_View_GetList_Sort(0, string.Format("MemberID={0}", MemberID), "ID Desc");
+                        this.Invoke(new MethodInvoker(() =>
                         {
-                            txtTotalOilL.Text = "升数：" + Convert.ToDecimal(dt.Compute("sum(OilL)", "")).ToString("N" + Data.Config.DecimalDigit);
-                            txtTotalPayAmount.Text = "消费金额：" + new TextEffect(string.Format("{0:N" + Data.Config.DecimalDigit + "}", dt.Compute("sum(PayAmount)", "")), Color.Red);
-                            txtTotalCent.Text = "获得积分：" + Convert.ToDecimal(dt.Compute("sum(Cent)", "")).ToString("N2");
-                            txtTotalCardPay.Text = "会员卡：" + Convert.ToDecimal(dt.Compute("sum(CardPay)", "")).ToString("N" + Data.Config.DecimalDigit);
-                            txtTotalCashPay.Text = "现金：" + Convert.ToDecimal(dt.Compute("sum(CashPay)", "")).ToString("N" + Data.Config.DecimalDigit);
-                            txtTotalOtherPay.Text = "其他：" + Convert.ToDecimal(dt.Compute("sum(OtherPay)", "")).ToString("N" + Data.Config.DecimalDigit);
-                            txtTotalPreAmount.Text = "优惠金额：" + Convert.ToDecimal(dt.Compute("sum(TotalPre)", "")).ToString("N" + Data.Config.DecimalDigit);
-                        }
-                        else
-                        {
-                            txtTotalOilL.Text = "升数：0";
-                            txtTotalPayAmount.Text = "消费金额：0";
-                            txtTotalCent.Text = "获得积分：0";
-                            txtTotalCardPay.Text = "会员卡：0";
-                            txtTotalCashPay.Text = "现金：0";
-                            txtTotalOtherPay.Text = "其他：0";
-                            txtTotalPreAmount.Text = "优惠金额：0";
-                        }
-                    }));
+                            dGV.DataTable = dt;
+                            dGV.TotalRow();
+                            Warning();
+                            txtRecord.Text = "记录：" + dt.Rows.Count.ToString();
+                            if (dt.Rows.Count > 0)
+                            {
+                                txtTotalOilL.Text = "升数：" + Convert.ToDecimal(dt.Compute("sum(OilL)", "")).ToString("N" + Data.Config.DecimalDigit);
+                                txtTotalPayAmount.Text = "消费金额：" + new TextEffect(string.Format("{0:N" + Data.Config.DecimalDigit + "}", dt.Compute("sum(PayAmount)", "")), Color.Red);
+                                txtTotalCent.Text = "获得积分：" + Convert.ToDecimal(dt.Compute("sum(Cent)", "")).ToString("N2");
+                                txtTotalCardPay.Text = "会员卡：" + Convert.ToDecimal(dt.Compute("sum(CardPay)", "")).ToString("N" + Data.Config.DecimalDigit);
+                                txtTotalCashPay.Text = "现金：" + Convert.ToDecimal(dt.Compute("sum(CashPay)", "")).ToString("N" + Data.Config.DecimalDigit);
+                                txtTotalOtherPay.Text = "其他：" + Convert.ToDecimal(dt.Compute("sum(OtherPay)", "")).ToString("N" + Data.Config.DecimalDigit);
+                                txtTotalPreAmount.Text = "优惠金额：" + Convert.ToDecimal(dt.Compute("sum(TotalPre)", "")).ToString("N" + Data.Config.DecimalDigit);
+                            }
+                            else
+                            {
+                                txtTotalOilL.Text = "升数：0";
+                                txtTotalPayAmount.Text = "消费金额：0";
+                                txtTotalCent.Text = "获得积分：0";
+                                txtTotalCardPay.Text = "会员卡：0";
+                                txtTotalCashPay.Text = "现金：0";
+                                txtTotalOtherPay.Text = "其他：0";
+                                txtTotalPreAmount.Text = "优惠金额：0";
+                            }
+                        }));
+                    }
+                    catch (Exception ex)
+                    {
+                        this.Invoke(new MethodInvoker(() => this.MainForm.MsgError(ex.Message)));
+                    }
                 })
                 { IsBackground = true }.Start();
             }

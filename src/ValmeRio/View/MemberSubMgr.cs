@@ -38,15 +38,26 @@ namespace ValmeRio.View
             MainForm.ShowLoading();
             new Thread(() =>
             {
-                DataTable dt = Proxy.MemberClass_GetAllList();
-                Invoke(new MethodInvoker(() =>
+                try
                 {
-                    cbbClass.ComboBoxEx.DisplayMember = "Name";
-                    cbbClass.ComboBoxEx.ValueMember = "ID";
-                    cbbClass.ComboBoxEx.DataSource = dt;
-                    MainForm.HideLoading(true);
-                    Load_Data();
-                }));
+                    DataTable dt = Proxy.MemberClass_GetAllList();
+                    Invoke(new MethodInvoker(() =>
+                    {
+                        cbbClass.ComboBoxEx.DisplayMember = "Name";
+                        cbbClass.ComboBoxEx.ValueMember = "ID";
+                        cbbClass.ComboBoxEx.DataSource = dt;
+                        MainForm.HideLoading(true);
+                        Load_Data();
+                    }));
+                }
+                catch (Exception ex)
+                {
+                    Invoke(new MethodInvoker(() =>
+                    {
+                        MainForm.HideLoading(true);
+                        MainForm.MsgError(ex.Message);
+                    }));
+                }
             })
             { IsBackground = true }.Start();
         }
@@ -56,12 +67,23 @@ namespace ValmeRio.View
             MainForm.ShowLoading();
             new Thread(() =>
             {
-                DataTable dt = Proxy.Member_View_GetList(string.Format("PID={0}", ParentID));
-                Invoke(new MethodInvoker(() =>
+                try
                 {
-                    MainForm.HideLoading(true);
-                    dGV.DataTable = dt;
-                }));
+                    DataTable dt = Proxy.Member_View_GetList(string.Format("PID={0}", ParentID));
+                    Invoke(new MethodInvoker(() =>
+                    {
+                        MainForm.HideLoading(true);
+                        dGV.DataTable = dt;
+                    }));
+                }
+                catch (Exception ex)
+                {
+                    Invoke(new MethodInvoker(() =>
+                    {
+                        MainForm.HideLoading(true);
+                        MainForm.MsgError(ex.Message);
+                    }));
+                }
             })
             { IsBackground = true }.Start();
         }

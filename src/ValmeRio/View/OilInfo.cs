@@ -31,13 +31,24 @@ namespace ValmeRio.View
             MainForm.ShowLoading();
             new Thread(() =>
             {
-                DataTable dt = Proxy.Oil_View_GetList(Data.Shop.ID);
-
-                this.Invoke(new MethodInvoker(() =>
+                try
                 {
-                    MainForm.HideLoading(true);
-                    dGV.DataTable = dt;
-                }));
+                    DataTable dt = Proxy.Oil_View_GetList(Data.Shop.ID);
+
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        MainForm.HideLoading(true);
+                        dGV.DataTable = dt;
+                    }));
+                }
+                catch (Exception ex)
+                {
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        MainForm.HideLoading(true);
+                        MainForm.MsgError(ex.Message);
+                    }));
+                }
             })
             { IsBackground = true }.Start();
         }

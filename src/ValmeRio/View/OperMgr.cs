@@ -35,13 +35,24 @@ namespace ValmeRio.View
             MainForm.ShowLoading();
             new Thread(() =>
             {
-                DataTable dt = Proxy.Oper_GetList("_Del = 0");
-
-                this.Invoke(new MethodInvoker(() =>
+                try
                 {
-                    MainForm.HideLoading(true);
-                    dGV.DataTable = dt;
-                }));
+                    DataTable dt = Proxy.Oper_GetList("_Del = 0");
+
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        MainForm.HideLoading(true);
+                        dGV.DataTable = dt;
+                    }));
+                }
+                catch (Exception ex)
+                {
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        MainForm.HideLoading(true);
+                        MainForm.MsgError(ex.Message);
+                    }));
+                }
             })
             { IsBackground = true }.Start();
         }

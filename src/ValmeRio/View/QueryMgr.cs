@@ -43,67 +43,78 @@ namespace ValmeRio.View
             MainForm.ShowLoading();
             new Thread(delegate()
             {
-                DataTable dt = Proxy.MemberClass_GetAllList(); //会员类别
-
-                DataRow dr = dt.NewRow();
-                dr["Name"] = "全部";
-                dr["ID"] = 0;
-                dt.Rows.InsertAt(dr, 0);
-
-
-                DataTable dt_Oper = Proxy.Oper_GetList(" _Del = 0 ");//操作员
-
-                dr = dt_Oper.NewRow();
-                dr["Name"] = "全部";
-                dr["ID"] = 0;
-                dt_Oper.Rows.InsertAt(dr, 0);
-
-                DataTable dt_Shop = null;
-                if (Data.IsPower(PowerType.数据查询_统计查询_分店查询))
+                try
                 {
-                    dt_Shop = Proxy.Shop_GetList("_Del=0");//店铺
-                    dr = dt_Shop.NewRow();
+                    DataTable dt = Proxy.MemberClass_GetAllList(); //会员类别
+
+                    DataRow dr = dt.NewRow();
                     dr["Name"] = "全部";
                     dr["ID"] = 0;
-                    dt_Shop.Rows.InsertAt(dr, 0);
-                }
-                DataTable dt_Oil = Proxy.Oil_GetAllList();//油号
-                dr = dt_Oil.NewRow();
-                dr["Name"] = "全部";
-                dr["ID"] = -1;
-                dt_Oil.Rows.InsertAt(dr, 0);
+                    dt.Rows.InsertAt(dr, 0);
 
-                Invoke(new MethodInvoker(delegate()
-                {
-                    cbbClass.DisplayMember = "Name";
-                    cbbClass.ValueMember = "ID";
-                    cbbClass.DataSource = dt;
 
-                    cbbOper.DisplayMember = "Name";
-                    cbbOper.ValueMember = "ID";
-                    cbbOper.DataSource = dt_Oper;
+                    DataTable dt_Oper = Proxy.Oper_GetList(" _Del = 0 ");//操作员
 
-                    cbbShop.DisplayMember = "Name";
-                    cbbShop.ValueMember = "ID";
+                    dr = dt_Oper.NewRow();
+                    dr["Name"] = "全部";
+                    dr["ID"] = 0;
+                    dt_Oper.Rows.InsertAt(dr, 0);
+
+                    DataTable dt_Shop = null;
                     if (Data.IsPower(PowerType.数据查询_统计查询_分店查询))
                     {
-                        cbbShop.DataSource = dt_Shop;
-                        cbbShop.SelectedValue = 0;
-                        cbbShop.Enabled = true;
+                        dt_Shop = Proxy.Shop_GetList("_Del=0");//店铺
+                        dr = dt_Shop.NewRow();
+                        dr["Name"] = "全部";
+                        dr["ID"] = 0;
+                        dt_Shop.Rows.InsertAt(dr, 0);
                     }
-                    else
+                    DataTable dt_Oil = Proxy.Oil_GetAllList();//油号
+                    dr = dt_Oil.NewRow();
+                    dr["Name"] = "全部";
+                    dr["ID"] = -1;
+                    dt_Oil.Rows.InsertAt(dr, 0);
+
+                    Invoke(new MethodInvoker(delegate()
                     {
-                        cbbShop.DataSource = new WebService.Model_Shop[] { Data.Shop };
-                        cbbShop.SelectedValue = Data.Shop.ID;
-                        cbbShop.Enabled = false;
-                    }
+                        cbbClass.DisplayMember = "Name";
+                        cbbClass.ValueMember = "ID";
+                        cbbClass.DataSource = dt;
 
-                    cbbOil.DisplayMember = "Name";
-                    cbbOil.ValueMember = "ID";
-                    cbbOil.DataSource = dt_Oil;
+                        cbbOper.DisplayMember = "Name";
+                        cbbOper.ValueMember = "ID";
+                        cbbOper.DataSource = dt_Oper;
 
-                    this.MainForm.HideLoading(true);
-                }));
+                        cbbShop.DisplayMember = "Name";
+                        cbbShop.ValueMember = "ID";
+                        if (Data.IsPower(PowerType.数据查询_统计查询_分店查询))
+                        {
+                            cbbShop.DataSource = dt_Shop;
+                            cbbShop.SelectedValue = 0;
+                            cbbShop.Enabled = true;
+                        }
+                        else
+                        {
+                            cbbShop.DataSource = new WebService.Model_Shop[] { Data.Shop };
+                            cbbShop.SelectedValue = Data.Shop.ID;
+                            cbbShop.Enabled = false;
+                        }
+
+                        cbbOil.DisplayMember = "Name";
+                        cbbOil.ValueMember = "ID";
+                        cbbOil.DataSource = dt_Oil;
+
+                        this.MainForm.HideLoading(true);
+                    }));
+                }
+                catch (Exception ex)
+                {
+                    Invoke(new MethodInvoker(() =>
+                    {
+                        this.MainForm.HideLoading(true);
+                        this.MainForm.MsgError(ex.Message);
+                    }));
+                }
             }) { IsBackground = true }.Start();
         }
         /// <summary>
@@ -523,417 +534,428 @@ namespace ValmeRio.View
 
             new Thread(delegate()
             {
-                DataTable dt = null;
-
-                StringBuilder sb = new StringBuilder();//从第一个表开始查询所需数据
-                StringBuilder sb2 = new StringBuilder();//在View中查询所需数据
-
-                sb.AppendFormat("(Date >= '{0}' and Date <= '{1}') ", d1, d2);
-                sb2.AppendFormat("(Date >= '{0}' and Date <= '{1}') ", d1, d2);
-                switch (idx)
+                try
                 {
-                    case 0:
-                        {
-                            if (mclass > 0)
-                            {
-                                sb.AppendFormat(" and (ClassID = {0})", mclass);
-                                sb2.AppendFormat(" and (MemberClassID = {0})", mclass);
-                            }
+                    DataTable dt = null;
 
-                            if (operID > 0)
-                            {
-                                sb.AppendFormat(" and (Consume.OperID = '{0}') ", operID);
-                                sb2.AppendFormat(" and (OperID = '{0}') ", operID);
-                            }
+                    StringBuilder sb = new StringBuilder();//从第一个表开始查询所需数据
+                    StringBuilder sb2 = new StringBuilder();//在View中查询所需数据
 
-                            if (shopID > 0)
+                    sb.AppendFormat("(Date >= '{0}' and Date <= '{1}') ", d1, d2);
+                    sb2.AppendFormat("(Date >= '{0}' and Date <= '{1}') ", d1, d2);
+                    switch (idx)
+                    {
+                        case 0:
                             {
-                                sb.AppendFormat(" and (Consume.ShopID = {0})", shopID);
-                                sb2.AppendFormat(" and (ShopID = {0})", shopID);
-                            }
+                                if (mclass > 0)
+                                {
+                                    sb.AppendFormat(" and (ClassID = {0})", mclass);
+                                    sb2.AppendFormat(" and (MemberClassID = {0})", mclass);
+                                }
 
-                            if (!string.IsNullOrEmpty(number))
-                            {
-                                sb.AppendFormat(" and (Number='{0}')", number);
-                                sb2.AppendFormat(" and (MemberNumber='{0}')", number);
-                            }
+                                if (operID > 0)
+                                {
+                                    sb.AppendFormat(" and (Consume.OperID = '{0}') ", operID);
+                                    sb2.AppendFormat(" and (OperID = '{0}') ", operID);
+                                }
 
-                            if (!string.IsNullOrEmpty(mobile))
-                            {
-                                sb.AppendFormat(" and (MTel='{0}')", mobile);
-                                sb2.AppendFormat(" and (MemberMTel='{0}')", mobile);
+                                if (shopID > 0)
+                                {
+                                    sb.AppendFormat(" and (Consume.ShopID = {0})", shopID);
+                                    sb2.AppendFormat(" and (ShopID = {0})", shopID);
+                                }
 
-                            }
+                                if (!string.IsNullOrEmpty(number))
+                                {
+                                    sb.AppendFormat(" and (Number='{0}')", number);
+                                    sb2.AppendFormat(" and (MemberNumber='{0}')", number);
+                                }
 
-                            if (!string.IsNullOrEmpty(name))
-                            {
-                                sb.AppendFormat(" and (Name='{0}')", name);
-                                sb2.AppendFormat(" and (MemberName='{0}')", name);
-                            }
+                                if (!string.IsNullOrEmpty(mobile))
+                                {
+                                    sb.AppendFormat(" and (MTel='{0}')", mobile);
+                                    sb2.AppendFormat(" and (MemberMTel='{0}')", mobile);
 
-                            if (oilID >= 0)
-                            {
-                                sb.AppendFormat(" and (OilID = {0} )", oilID);
-                                sb2.AppendFormat(" and (OilID = {0} )", oilID);
-                            }
+                                }
 
-                            MaxCount = Proxy.Table_Count("View_Consume", sb2.ToString());
-                            tb1 = Proxy.Consume_View_SUM(sb2.ToString());
-                            if (tb1 == null)
-                            {
+                                if (!string.IsNullOrEmpty(name))
+                                {
+                                    sb.AppendFormat(" and (Name='{0}')", name);
+                                    sb2.AppendFormat(" and (MemberName='{0}')", name);
+                                }
+
+                                if (oilID >= 0)
+                                {
+                                    sb.AppendFormat(" and (OilID = {0} )", oilID);
+                                    sb2.AppendFormat(" and (OilID = {0} )", oilID);
+                                }
+
+                                MaxCount = Proxy.Table_Count("View_Consume", sb2.ToString());
+                                tb1 = Proxy.Consume_View_SUM(sb2.ToString());
+                                if (tb1 == null)
+                                {
+                                }
+                                else
+                                {
+                                    foreach (DataRow item in tb1.Rows)
+                                    {
+                                        if (string.IsNullOrEmpty(item["PayAmount"].ToString()) && tb1.Rows.Count == 1)
+                                        {
+
+                                        }
+                                        else
+                                        {
+                                            max1 = Math.Round((decimal)item["PayAmount"], 2);
+                                            max2 = Math.Round((decimal)item["OilL"], 2);
+                                            max3 = Math.Round((decimal)item["TotalPre"], 2);
+                                            max4 = Math.Round((decimal)item["CardPay"], 2);
+                                            max5 = Math.Round((decimal)item["CashPay"], 2);
+                                            max6 = Math.Round((decimal)item["OtherPay"], 2);
+                                            max7 = Math.Round((decimal)item["ParentPay"], 2);
+                                            max8 = Math.Round((decimal)item["Arrearage"], 2);
+                                        }
+                                    }
+                                }
+                                if (isTotalPreclick)
+                                {
+                                    dt = Proxy.Consume_View_GetList_Sort37(topcount, sb.ToString(), "TotalPre DESC", lastnum);
+                                }
+                                else
+                                {
+                                    dt = Proxy.Consume_View_GetList_Sort37(topcount, sb.ToString(), "ID Desc", lastnum);
+                                }
                             }
-                            else
+                            break;
+                        case 1:    //会员明细
                             {
+                                if (mclass > 0)
+                                {
+                                    sb.AppendFormat(" and (ClassID = {0})", mclass);
+                                    sb2.AppendFormat(" and (MemberClassID = {0})", mclass);
+                                }
+
+                                if (operID > 0)
+                                {
+                                    sb.AppendFormat(" and (MemberRecharge.OperID = '{0}') ", operID);
+                                    sb2.AppendFormat(" and (OperID = '{0}') ", operID);
+                                }
+
+                                if (shopID > 0)
+                                {
+                                    sb.AppendFormat(" and (MemberRecharge.ShopID = {0})", shopID);
+                                    sb2.AppendFormat(" and (ShopID = {0})", shopID);
+                                }
+
+                                if (!string.IsNullOrEmpty(number))
+                                {
+                                    sb.AppendFormat(" and (Number='{0}')", number);
+                                    sb2.AppendFormat(" and (MemberNumber='{0}')", number);
+                                }
+
+                                if (!string.IsNullOrEmpty(mobile))
+                                {
+                                    sb.AppendFormat(" and (MTel='{0}')", mobile);
+                                    sb2.AppendFormat(" and (MemberMTel='{0}')", mobile);
+
+                                }
+
+                                if (!string.IsNullOrEmpty(name))
+                                {
+                                    sb.AppendFormat(" and (Name='{0}')", name);
+                                    sb2.AppendFormat(" and (MemberName='{0}')", name);
+                                }
+
+                                if (state != -1)
+                                {
+                                    sb.AppendFormat(" and (Type={0})", state);  //Type
+                                    sb2.AppendFormat(" and (Type={0})", state);
+                                }
+
+                                MaxCount = Proxy.Table_Count("View_Recharge", sb2.ToString());
+                                tb1 = Proxy.MemberRecharge_View_SUM(sb2.ToString());
                                 foreach (DataRow item in tb1.Rows)
                                 {
-                                    if (string.IsNullOrEmpty(item["PayAmount"].ToString()) && tb1.Rows.Count == 1)
+                                    if (string.IsNullOrEmpty(item["Fare"].ToString()) && tb1.Rows.Count==1)
                                     {
-
+                                    
                                     }
                                     else
                                     {
-                                        max1 = Math.Round((decimal)item["PayAmount"], 2);
-                                        max2 = Math.Round((decimal)item["OilL"], 2);
-                                        max3 = Math.Round((decimal)item["TotalPre"], 2);
-                                        max4 = Math.Round((decimal)item["CardPay"], 2);
-                                        max5 = Math.Round((decimal)item["CashPay"], 2);
-                                        max6 = Math.Round((decimal)item["OtherPay"], 2);
-                                        max7 = Math.Round((decimal)item["ParentPay"], 2);
-                                        max8 = Math.Round((decimal)item["Arrearage"], 2);
+                                        max1 = Math.Round((decimal)item["Fare"], 2);
+                                        max2 = Math.Round((decimal)item["GiveFare"], 2);
+                                        max3 = Math.Round((decimal)item["SumFare"], 2);
                                     }
                                 }
-                            }
-                            if (isTotalPreclick)
-                            {
-                                dt = Proxy.Consume_View_GetList_Sort37(topcount, sb.ToString(), "TotalPre DESC", lastnum);
-                            }
-                            else
-                            {
-                                dt = Proxy.Consume_View_GetList_Sort37(topcount, sb.ToString(), "ID Desc", lastnum);
-                            }
-                        }
-                        break;
-                    case 1:    //会员明细
-                        {
-                            if (mclass > 0)
-                            {
-                                sb.AppendFormat(" and (ClassID = {0})", mclass);
-                                sb2.AppendFormat(" and (MemberClassID = {0})", mclass);
-                            }
 
-                            if (operID > 0)
-                            {
-                                sb.AppendFormat(" and (MemberRecharge.OperID = '{0}') ", operID);
-                                sb2.AppendFormat(" and (OperID = '{0}') ", operID);
+                                dt = Proxy.MemberRecharge_View_GetList_Sort37(topcount, sb.ToString(), "ID Desc", lastnum);
                             }
-
-                            if (shopID > 0)
+                            break;
+                        case 2:    //会员信息
                             {
-                                sb.AppendFormat(" and (MemberRecharge.ShopID = {0})", shopID);
-                                sb2.AppendFormat(" and (ShopID = {0})", shopID);
-                            }
+                                sb.Length = 0;//清除sb中的数据
+                                sb.AppendFormat("(CreateDate >= '{0}' and CreateDate <= '{1}')", d1, d2);
 
-                            if (!string.IsNullOrEmpty(number))
-                            {
-                                sb.AppendFormat(" and (Number='{0}')", number);
-                                sb2.AppendFormat(" and (MemberNumber='{0}')", number);
-                            }
+                                if (mclass > 0)
+                                    sb.AppendFormat(" and (ClassID = {0})", mclass);
 
-                            if (!string.IsNullOrEmpty(mobile))
-                            {
-                                sb.AppendFormat(" and (MTel='{0}')", mobile);
-                                sb2.AppendFormat(" and (MemberMTel='{0}')", mobile);
+                                if (operID > 0)
+                                    sb.AppendFormat(" and (OperID = '{0}') ", operID);
 
-                            }
+                                if (shopID > 0)
+                                    sb.AppendFormat(" and (ShopID = {0})", shopID);
 
-                            if (!string.IsNullOrEmpty(name))
-                            {
-                                sb.AppendFormat(" and (Name='{0}')", name);
-                                sb2.AppendFormat(" and (MemberName='{0}')", name);
-                            }
+                                if (state != -1)
+                                    sb.AppendFormat(" and (State={0})", state);
 
-                            if (state != -1)
-                            {
-                                sb.AppendFormat(" and (Type={0})", state);  //Type
-                                sb2.AppendFormat(" and (Type={0})", state);
-                            }
+                                if (!string.IsNullOrEmpty(number))
+                                    sb.AppendFormat(" and (Number='{0}')", number);
 
-                            MaxCount = Proxy.Table_Count("View_Recharge", sb2.ToString());
-                            tb1 = Proxy.MemberRecharge_View_SUM(sb2.ToString());
-                            foreach (DataRow item in tb1.Rows)
-                            {
-                                if (string.IsNullOrEmpty(item["Fare"].ToString()) && tb1.Rows.Count==1)
+                                if (!string.IsNullOrEmpty(mobile))
+                                    sb.AppendFormat(" and (MTel='{0}')", mobile);
+
+                                if (!string.IsNullOrEmpty(name))
+                                    sb.AppendFormat(" and (Name='{0}')", name);
+
+                                MaxCount = Proxy.Table_Count("View_Member", sb.ToString());
+                                tb1 = Proxy.Member_View_SUM(sb.ToString());
+                                foreach (DataRow item in tb1.Rows)
                                 {
+                                    if (string.IsNullOrEmpty(item["Fare"].ToString()) && tb1.Rows.Count == 1)
+                                    {
                                     
+                                    }
+                                    else
+                                    {
+                                        max1 = Math.Round((decimal)item["Fare"], 2);
+                                        max2 = Math.Round((decimal)item["Cent"], 2);
+                                        max3 = Math.Round((decimal)item["PayFare"], 2);
+                                        max4 = Math.Round((decimal)item["SumCent"], 2);
+                                        max5 = Math.Round((decimal)item["Arrearage"], 2);
+                                    }
+                                }
+                                if (isFareclick)
+                                {
+                                    dt = Proxy.Member_View_GetList_Sort37(topcount, sb.ToString(), "Fare Desc", lastnum);
+                                }
+                                else if (isPayFareclick)
+                                {
+                                    dt = Proxy.Member_View_GetList_Sort37(topcount, sb.ToString(), "PayFare Desc", lastnum);
                                 }
                                 else
-                                {
-                                    max1 = Math.Round((decimal)item["Fare"], 2);
-                                    max2 = Math.Round((decimal)item["GiveFare"], 2);
-                                    max3 = Math.Round((decimal)item["SumFare"], 2);
-                                }
+                                    dt = Proxy.Member_View_GetList_Sort37(topcount, sb.ToString(), "ID Desc", lastnum);
                             }
+                            break;
+                        case 3:    //积分兑换
+                            {
+                                if (mclass > 0)
+                                {
+                                    sb.AppendFormat(" and (ClassID = {0})", mclass);
+                                    sb2.AppendFormat(" and (MemberClassID = {0})", mclass);
+                                }
 
-                            dt = Proxy.MemberRecharge_View_GetList_Sort37(topcount, sb.ToString(), "ID Desc", lastnum);
-                        }
-                        break;
-                    case 2:    //会员信息
+                                if (operID > 0)
+                                {
+                                    sb.AppendFormat(" and (Cent.OperID = '{0}') ", operID);
+                                    sb2.AppendFormat(" and (OperID = '{0}') ", operID);
+                                }
+
+                                if (shopID > 0)
+                                {
+                                    sb.AppendFormat(" and (Cent.ShopID = {0})", shopID);
+                                    sb2.AppendFormat(" and (ShopID = {0})", shopID);
+                                }
+
+                                if (!string.IsNullOrEmpty(number))
+                                {
+                                    sb.AppendFormat(" and (Number='{0}')", number);
+                                    sb2.AppendFormat(" and (MemberNumber='{0}')", number);
+                                }
+
+                                if (!string.IsNullOrEmpty(mobile))
+                                {
+                                    sb.AppendFormat(" and (MTel='{0}')", mobile);
+                                    sb2.AppendFormat(" and (MemberMTel='{0}')", mobile);
+
+                                }
+
+                                if (!string.IsNullOrEmpty(name))
+                                {
+                                    sb.AppendFormat(" and (Name='{0}')", name);
+                                    sb2.AppendFormat(" and (MemberName='{0}')", name);
+                                }
+
+                                MaxCount = Proxy.Table_Count("View_Cent", sb2.ToString());
+                                tb1 = Proxy.Cent_View_SUM(sb2.ToString());
+                                foreach (DataRow item in tb1.Rows)
+                                {
+                                    if (string.IsNullOrEmpty(item["SendCent"].ToString()))
+                                    {
+                                        max1 = 0;
+                                    }
+                                    else
+                                    {
+                                        max1 = Math.Round((decimal)item["SendCent"], 2);
+                                    }
+                                    if (string.IsNullOrEmpty(item["RevcCent"].ToString()))
+                                    {
+                                        max2 = 0;
+                                    }
+                                    else
+                                    {
+                                        max2 = Math.Round((decimal)item["RevcCent"], 2);
+                                    }
+                                }
+
+                                dt = Proxy.Cent_View_GetList_Sort37(topcount, sb.ToString(), "ID Desc", lastnum);
+
+                            }
+                            break;
+                        case 4:    //欠款明细
+                            {
+                                if (mclass > 0)
+                                {
+                                    sb.AppendFormat(" and (ClassID = {0})", mclass);
+                                    sb2.AppendFormat(" and (MemberClassID = {0})", mclass);
+                                }
+
+                                if (operID > 0)
+                                {
+                                    sb.AppendFormat(" and (Arrearage.OperID = '{0}') ", operID);
+                                    sb2.AppendFormat(" and (OperID = '{0}') ", operID);
+                                }
+
+                                if (shopID > 0)
+                                {
+                                    sb.AppendFormat(" and (Arrearage.ShopID = {0})", shopID);
+                                    sb2.AppendFormat(" and (ShopID = {0})", shopID);
+                                }
+
+                                if (!string.IsNullOrEmpty(number))
+                                {
+                                    sb.AppendFormat(" and (Number='{0}')", number);
+                                    sb2.AppendFormat(" and (MemberNumber='{0}')", number);
+                                }
+
+                                if (!string.IsNullOrEmpty(mobile))
+                                {
+                                    sb.AppendFormat(" and (MTel='{0}')", mobile);
+                                    sb2.AppendFormat(" and (MemberMTel='{0}')", mobile);
+
+                                }
+
+                                if (!string.IsNullOrEmpty(name))
+                                {
+                                    sb.AppendFormat(" and (Name='{0}')", name);
+                                    sb2.AppendFormat(" and (MemberName='{0}')", name);
+                                }
+
+                                if (state != -1)
+                                {
+                                    sb.AppendFormat(" and (Type={0})", state);
+                                    sb2.AppendFormat(" and (Type={0})", state);
+                                }
+                                MaxCount = Proxy.Table_Count("View_Arrearage", sb2.ToString());
+                                tb1 = Proxy.Arrearage_View_SUM(sb2.ToString());
+                                foreach (DataRow item in tb1.Rows)
+                                {
+                                    if (string.IsNullOrEmpty(item["Amount"].ToString()) && tb1.Rows.Count == 1)
+                                    {
+                                    }
+                                    else
+                                    {
+                                        max1 = Math.Round((decimal)item["Amount"], 2);
+                                        max2 = Math.Round((decimal)item["ReAmount"], 2);
+                                    }
+                                }
+
+                                dt = Proxy.Arrearage_View_GetList_Sort37(topcount, sb.ToString(), "ID Desc", lastnum);
+                                dt.Columns.Add("ReAmount", typeof(decimal));
+                                foreach (DataRow dr in dt.Rows)
+                                {
+                                    int type = Convert.ToInt32(dr["Type"]);
+
+                                    if (type == 0)
+                                        dr["ReAmount"] = 0;
+                                    else if (type == 1)
+                                    {
+                                        dr["ReAmount"] = dr["Amount"];
+                                        dr["Amount"] = 0;
+                                    }
+                                }
+
+                                dt.Columns["Type"].ColumnName = "ArrearageType";
+                            }
+                            break;
+                    }
+
+                    Invoke(new MethodInvoker(delegate()
+                    {
+                        dGV.DataTable = dt;
+                        if (idx == 1)
                         {
-                            sb.Length = 0;//清除sb中的数据
-                            sb.AppendFormat("(CreateDate >= '{0}' and CreateDate <= '{1}')", d1, d2);
-
-                            if (mclass > 0)
-                                sb.AppendFormat(" and (ClassID = {0})", mclass);
-
-                            if (operID > 0)
-                                sb.AppendFormat(" and (OperID = '{0}') ", operID);
-
-                            if (shopID > 0)
-                                sb.AppendFormat(" and (ShopID = {0})", shopID);
-
-                            if (state != -1)
-                                sb.AppendFormat(" and (State={0})", state);
-
-                            if (!string.IsNullOrEmpty(number))
-                                sb.AppendFormat(" and (Number='{0}')", number);
-
-                            if (!string.IsNullOrEmpty(mobile))
-                                sb.AppendFormat(" and (MTel='{0}')", mobile);
-
-                            if (!string.IsNullOrEmpty(name))
-                                sb.AppendFormat(" and (Name='{0}')", name);
-
-                            MaxCount = Proxy.Table_Count("View_Member", sb.ToString());
-                            tb1 = Proxy.Member_View_SUM(sb.ToString());
-                            foreach (DataRow item in tb1.Rows)
-                            {
-                                if (string.IsNullOrEmpty(item["Fare"].ToString()) && tb1.Rows.Count == 1)
-                                {
-                                    
-                                }
-                                else
-                                {
-                                    max1 = Math.Round((decimal)item["Fare"], 2);
-                                    max2 = Math.Round((decimal)item["Cent"], 2);
-                                    max3 = Math.Round((decimal)item["PayFare"], 2);
-                                    max4 = Math.Round((decimal)item["SumCent"], 2);
-                                    max5 = Math.Round((decimal)item["Arrearage"], 2);
-                                }
-                            }
-                            if (isFareclick)
-                            {
-                                dt = Proxy.Member_View_GetList_Sort37(topcount, sb.ToString(), "Fare Desc", lastnum);
-                            }
-                            else if (isPayFareclick)
-                            {
-                                dt = Proxy.Member_View_GetList_Sort37(topcount, sb.ToString(), "PayFare Desc", lastnum);
-                            }
-                            else
-                                dt = Proxy.Member_View_GetList_Sort37(topcount, sb.ToString(), "ID Desc", lastnum);
+                            dGV.TotalRow("Type");
+                            txtmax1.Text = max1.ToString();
+                            txtmax2.Text = max2.ToString();
+                            txtmax3.Text = max3.ToString();
                         }
-                        break;
-                    case 3:    //积分兑换
+                        else if (idx == 2)
                         {
-                            if (mclass > 0)
-                            {
-                                sb.AppendFormat(" and (ClassID = {0})", mclass);
-                                sb2.AppendFormat(" and (MemberClassID = {0})", mclass);
-                            }
-
-                            if (operID > 0)
-                            {
-                                sb.AppendFormat(" and (Cent.OperID = '{0}') ", operID);
-                                sb2.AppendFormat(" and (OperID = '{0}') ", operID);
-                            }
-
-                            if (shopID > 0)
-                            {
-                                sb.AppendFormat(" and (Cent.ShopID = {0})", shopID);
-                                sb2.AppendFormat(" and (ShopID = {0})", shopID);
-                            }
-
-                            if (!string.IsNullOrEmpty(number))
-                            {
-                                sb.AppendFormat(" and (Number='{0}')", number);
-                                sb2.AppendFormat(" and (MemberNumber='{0}')", number);
-                            }
-
-                            if (!string.IsNullOrEmpty(mobile))
-                            {
-                                sb.AppendFormat(" and (MTel='{0}')", mobile);
-                                sb2.AppendFormat(" and (MemberMTel='{0}')", mobile);
-
-                            }
-
-                            if (!string.IsNullOrEmpty(name))
-                            {
-                                sb.AppendFormat(" and (Name='{0}')", name);
-                                sb2.AppendFormat(" and (MemberName='{0}')", name);
-                            }
-
-                            MaxCount = Proxy.Table_Count("View_Cent", sb2.ToString());
-                            tb1 = Proxy.Cent_View_SUM(sb2.ToString());
-                            foreach (DataRow item in tb1.Rows)
-                            {
-                                if (string.IsNullOrEmpty(item["SendCent"].ToString()))
-                                {
-                                    max1 = 0;
-                                }
-                                else
-                                {
-                                    max1 = Math.Round((decimal)item["SendCent"], 2);
-                                }
-                                if (string.IsNullOrEmpty(item["RevcCent"].ToString()))
-                                {
-                                    max2 = 0;
-                                }
-                                else
-                                {
-                                    max2 = Math.Round((decimal)item["RevcCent"], 2);
-                                }
-                            }
-
-                            dt = Proxy.Cent_View_GetList_Sort37(topcount, sb.ToString(), "ID Desc", lastnum);
-
+                            dGV.TotalRow("State");
+                            txtmax1.Text = max1.ToString();
+                            txtmax2.Text = max2.ToString();
+                            txtmax3.Text = max3.ToString();
+                            txtmax4.Text = max4.ToString();
+                            txtmax5.Text = max5.ToString();
                         }
-                        break;
-                    case 4:    //欠款明细
+                        else if (idx == 4)
                         {
-                            if (mclass > 0)
-                            {
-                                sb.AppendFormat(" and (ClassID = {0})", mclass);
-                                sb2.AppendFormat(" and (MemberClassID = {0})", mclass);
-                            }
-
-                            if (operID > 0)
-                            {
-                                sb.AppendFormat(" and (Arrearage.OperID = '{0}') ", operID);
-                                sb2.AppendFormat(" and (OperID = '{0}') ", operID);
-                            }
-
-                            if (shopID > 0)
-                            {
-                                sb.AppendFormat(" and (Arrearage.ShopID = {0})", shopID);
-                                sb2.AppendFormat(" and (ShopID = {0})", shopID);
-                            }
-
-                            if (!string.IsNullOrEmpty(number))
-                            {
-                                sb.AppendFormat(" and (Number='{0}')", number);
-                                sb2.AppendFormat(" and (MemberNumber='{0}')", number);
-                            }
-
-                            if (!string.IsNullOrEmpty(mobile))
-                            {
-                                sb.AppendFormat(" and (MTel='{0}')", mobile);
-                                sb2.AppendFormat(" and (MemberMTel='{0}')", mobile);
-
-                            }
-
-                            if (!string.IsNullOrEmpty(name))
-                            {
-                                sb.AppendFormat(" and (Name='{0}')", name);
-                                sb2.AppendFormat(" and (MemberName='{0}')", name);
-                            }
-
-                            if (state != -1)
-                            {
-                                sb.AppendFormat(" and (Type={0})", state);
-                                sb2.AppendFormat(" and (Type={0})", state);
-                            }
-                            MaxCount = Proxy.Table_Count("View_Arrearage", sb2.ToString());
-                            tb1 = Proxy.Arrearage_View_SUM(sb2.ToString());
-                            foreach (DataRow item in tb1.Rows)
-                            {
-                                if (string.IsNullOrEmpty(item["Amount"].ToString()) && tb1.Rows.Count == 1)
-                                {
-                                }
-                                else
-                                {
-                                    max1 = Math.Round((decimal)item["Amount"], 2);
-                                    max2 = Math.Round((decimal)item["ReAmount"], 2);
-                                }
-                            }
-
-                            dt = Proxy.Arrearage_View_GetList_Sort37(topcount, sb.ToString(), "ID Desc", lastnum);
-                            dt.Columns.Add("ReAmount", typeof(decimal));
-                            foreach (DataRow dr in dt.Rows)
-                            {
-                                int type = Convert.ToInt32(dr["Type"]);
-
-                                if (type == 0)
-                                    dr["ReAmount"] = 0;
-                                else if (type == 1)
-                                {
-                                    dr["ReAmount"] = dr["Amount"];
-                                    dr["Amount"] = 0;
-                                }
-                            }
-
-                            dt.Columns["Type"].ColumnName = "ArrearageType";
+                            dGV.TotalRow("ArrearageType");
+                            txtmax1.Text = max1.ToString();
+                            txtmax2.Text = max2.ToString();
                         }
-                        break;
+                        else if (idx == 0)
+                        {
+                            lblmax6.Text =Data.Config.OtherPayName;
+                            txtmax1.Text = max1.ToString();
+                            txtmax2.Text = max2.ToString();
+                            txtmax3.Text = max3.ToString();
+                            txtmax4.Text = max4.ToString();
+                            txtmax5.Text = max5.ToString();
+                            txtmax6.Text = max6.ToString();
+                            txtmax7.Text = max7.ToString();
+                            txtmax8.Text = max8.ToString();
+
+                            dGV.TotalRow();
+                        }
+                        else if (idx == 3)
+                        {
+                            txtmax1.Text = max1.ToString();
+                            txtmax2.Text = max2.ToString();
+
+                            dGV.TotalRow();
+                        }
+                        else
+                            dGV.TotalRow();
+                        this.MainForm.HideLoading(true);
+                        if (MaxCount % topcount != 0)
+                            textBoxX1.Text = ((MaxCount / topcount) + 1).ToString();
+                        else
+                            textBoxX1.Text = (MaxCount / topcount).ToString();
+
+                        for (int i = 0; i < dGV.Rows.Count - 1; i++)
+                        {
+                            dGV.Rows[i].Cells[dGV.Columns.Count - 1].Value = "打印";
+                        }
+                    }));
                 }
-
-                Invoke(new MethodInvoker(delegate()
+                catch (Exception ex)
                 {
-                    dGV.DataTable = dt;
-                    if (idx == 1)
+                    Invoke(new MethodInvoker(() =>
                     {
-                        dGV.TotalRow("Type");
-                        txtmax1.Text = max1.ToString();
-                        txtmax2.Text = max2.ToString();
-                        txtmax3.Text = max3.ToString();
-                    }
-                    else if (idx == 2)
-                    {
-                        dGV.TotalRow("State");
-                        txtmax1.Text = max1.ToString();
-                        txtmax2.Text = max2.ToString();
-                        txtmax3.Text = max3.ToString();
-                        txtmax4.Text = max4.ToString();
-                        txtmax5.Text = max5.ToString();
-                    }
-                    else if (idx == 4)
-                    {
-                        dGV.TotalRow("ArrearageType");
-                        txtmax1.Text = max1.ToString();
-                        txtmax2.Text = max2.ToString();
-                    }
-                    else if (idx == 0)
-                    {
-                        lblmax6.Text =Data.Config.OtherPayName;
-                        txtmax1.Text = max1.ToString();
-                        txtmax2.Text = max2.ToString();
-                        txtmax3.Text = max3.ToString();
-                        txtmax4.Text = max4.ToString();
-                        txtmax5.Text = max5.ToString();
-                        txtmax6.Text = max6.ToString();
-                        txtmax7.Text = max7.ToString();
-                        txtmax8.Text = max8.ToString();
-
-                        dGV.TotalRow();
-                    }
-                    else if (idx == 3)
-                    {
-                        txtmax1.Text = max1.ToString();
-                        txtmax2.Text = max2.ToString();
-
-                        dGV.TotalRow();
-                    }
-                    else
-                        dGV.TotalRow();
-                    this.MainForm.HideLoading(true);
-                    if (MaxCount % topcount != 0)
-                        textBoxX1.Text = ((MaxCount / topcount) + 1).ToString();
-                    else
-                        textBoxX1.Text = (MaxCount / topcount).ToString();
-
-                    for (int i = 0; i < dGV.Rows.Count - 1; i++)
-                    {
-                        dGV.Rows[i].Cells[dGV.Columns.Count - 1].Value = "打印";
-                    }
-                }));
+                        this.MainForm.HideLoading(true);
+                        this.MainForm.MsgError(ex.Message);
+                    }));
+                }
             }) { IsBackground = true }.Start();
 
         }
