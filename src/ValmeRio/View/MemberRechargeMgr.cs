@@ -218,7 +218,7 @@ namespace ValmeRio.View
         private void dGV_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (!Data.IsPower(PowerType.会员充值_删除记录)) return;
-            if (e.RowIndex < 0) return;
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             if (e.Button == MouseButtons.Right)
             {
                 dGV.CancelSelect();
