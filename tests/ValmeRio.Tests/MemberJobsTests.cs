@@ -206,6 +206,19 @@ namespace ValmeRio.Tests
                 Session.Get<CheckBoxItem>(v, "btnSubMember").Checked = true;
                 Search(v, null, "I6查询会员");
                 Assert.Equal(new[] { "I6-M01", "I6-M02", "I6-M01S" }, Numbers(grid));
+
+                // A search whose service call fails shows the error and leaves the program running.
+                string url = Call.Service.Url;
+                Call.Service.Url = url.Replace("Service.asmx", "Missing.asmx");
+                try
+                {
+                    using (Dialogs d = Dialogs.AutoAnswer())
+                    {
+                        Session.Invoke(v, "MemberMgr_KeyDown", v, new KeyEventArgs(Keys.Enter));
+                        Assert.True(Session.WaitFor(() => d.Messages.Count > 0));
+                    }
+                }
+                finally { Call.Service.Url = url; }
                 v.Close();
             });
         }
@@ -500,6 +513,8 @@ namespace ValmeRio.Tests
                 Session.Get<Control>(v, "txtNumber").Text = "I6-F02";
                 Loaded(v, "I6-F02", () => Session.Invoke(v, "txtNumber_KeyDown", null, new KeyEventArgs(Keys.Enter)));
                 FDataGridView grid = Session.Get<FDataGridView>(v, "dGV");
+                // A right click on the row header opens no menu and throws nothing.
+                Session.Invoke(v, "dGV_CellMouseClick", grid, new DataGridViewCellMouseEventArgs(-1, 0, 0, 0, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)));
                 grid.CurrentCell = grid[1, 0];
                 using (Dialogs d = Dialogs.AutoAnswer())
                 {
@@ -730,6 +745,7 @@ namespace ValmeRio.Tests
             Session.OnUi(() =>
             {
                 Session.LogIn();
+                int added = Call.Service.Oil_Add(new Model_View_Oil { Name = "I6新油", Price = 6m, Enable = true, ShopID = Data.Shop.ID });
                 MemberRefuelMgr v = OpenRefuel("I6-F01");
                 DataTable oils = (DataTable)Session.Get<ComboTree>(v, "cbtOil").DataSource;
                 Assert.DoesNotContain(oils.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["油品编号"]) == 3);
@@ -748,6 +764,12 @@ namespace ValmeRio.Tests
                 Assert.Equal("5.00", Session.Get<Control>(v, "txtTotalPre").Text);
                 Assert.Equal("95.00", Session.Get<Control>(v, "txtPayAmount").Text);
                 Assert.Equal("12.50", Session.Get<Control>(v, "txtOneCent").Text);
+
+                // An oil added after the class has no row of the class: no discount and no points.
+                Fuel(v, added, 60);
+                Assert.Equal("0.00", Session.Get<Control>(v, "txtPer").Text);
+                Assert.Equal("60.00", Session.Get<Control>(v, "txtPayAmount").Text);
+                Assert.Equal("0.00", Session.Get<Control>(v, "txtOneCent").Text);
                 v.Close();
             });
         }
