@@ -68,6 +68,19 @@ public class BaseView : Form
         }
     }
 
+    /// <summary>
+    /// For a background load whose service call failed: on the UI thread, hides the loading sign
+    /// when the load showed one, and shows the error.
+    /// </summary>
+    protected void ShowLoadError(Exception ex, bool hideLoading)
+    {
+        this.Invoke(new MethodInvoker(() =>
+        {
+            if (hideLoading) this.MainForm.HideLoading(true);
+            this.MainForm.MsgError(ex.Message);
+        }));
+    }
+
     public bool IsModify
     {
         get

@@ -58,11 +58,7 @@ namespace ValmeRio.View
                 }
                 catch (Exception ex)
                 {
-                    this.Invoke(new MethodInvoker(() =>
-                    {
-                        this.MainForm.HideLoading(true);
-                        this.MainForm.MsgError(ex.Message);
-                    }));
+                    ShowLoadError(ex, true);
                 }
             })
             { IsBackground = true }.Start();

@@ -67,11 +67,7 @@ namespace ValmeRio.View
                 }
                 catch (Exception ex)
                 {
-                    this.Invoke(new MethodInvoker(() =>
-                    {
-                        this.MainForm.HideLoading(true);
-                        this.MainForm.MsgError(ex.Message);
-                    }));
+                    ShowLoadError(ex, true);
                 }
             })
             { IsBackground = true }.Start();
@@ -114,11 +110,7 @@ namespace ValmeRio.View
                 }
                 catch (Exception ex)
                 {
-                    this.Invoke(new MethodInvoker(() =>
-                    {
-                        this.MainForm.HideLoading(true);
-                        this.MainForm.MsgError(ex.Message);
-                    }));
+                    ShowLoadError(ex, true);
                 }
             })
             { IsBackground = true }.Start();

@@ -92,11 +92,7 @@ namespace ValmeRio.View
                 }
                 catch (Exception ex)
                 {
-                    Invoke(new MethodInvoker(() =>
-                    {
-                        MainForm.HideLoading(true);
-                        MainForm.MsgError(ex.Message);
-                    }));
+                    ShowLoadError(ex, true);
                 }
             })
             { IsBackground = true }.Start();
@@ -141,11 +137,7 @@ namespace ValmeRio.View
                     }
                     catch (Exception ex)
                     {
-                        this.Invoke(new MethodInvoker(() =>
-                        {
-                            MainForm.HideLoading(true);
-                            MainForm.MsgError(ex.Message);
-                        }));
+                        ShowLoadError(ex, true);
                         return;
                     }
 

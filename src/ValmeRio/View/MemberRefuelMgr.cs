@@ -90,11 +90,7 @@ namespace ValmeRio.View
                 }
                 catch (Exception ex)
                 {
-                    this.Invoke(new MethodInvoker(() =>
-                    {
-                        this.MainForm.HideLoading(true);
-                        this.MainForm.MsgError(ex.Message);
-                    }));
+                    ShowLoadError(ex, true);
                 }
             })
             { IsBackground = true }.Start();
@@ -143,7 +139,7 @@ namespace ValmeRio.View
                     }
                     catch (Exception ex)
                     {
-                        this.Invoke(new MethodInvoker(() => this.MainForm.MsgError(ex.Message)));
+                        ShowLoadError(ex, false);
                     }
                 })
                 { IsBackground = true }.Start();

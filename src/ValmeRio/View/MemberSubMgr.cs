@@ -52,11 +52,7 @@ namespace ValmeRio.View
                 }
                 catch (Exception ex)
                 {
-                    Invoke(new MethodInvoker(() =>
-                    {
-                        MainForm.HideLoading(true);
-                        MainForm.MsgError(ex.Message);
-                    }));
+                    ShowLoadError(ex, true);
                 }
             })
             { IsBackground = true }.Start();
@@ -78,11 +74,7 @@ namespace ValmeRio.View
                 }
                 catch (Exception ex)
                 {
-                    Invoke(new MethodInvoker(() =>
-                    {
-                        MainForm.HideLoading(true);
-                        MainForm.MsgError(ex.Message);
-                    }));
+                    ShowLoadError(ex, true);
                 }
             })
             { IsBackground = true }.Start();

@@ -47,11 +47,7 @@ namespace ValmeRio.View
                 }
                 catch (Exception ex)
                 {
-                    this.Invoke(new MethodInvoker(() =>
-                    {
-                        MainForm.HideLoading(true);
-                        MainForm.MsgError(ex.Message);
-                    }));
+                    ShowLoadError(ex, true);
                 }
             })
             { IsBackground = true }.Start();

@@ -109,11 +109,7 @@ namespace ValmeRio.View
                 }
                 catch (Exception ex)
                 {
-                    Invoke(new MethodInvoker(() =>
-                    {
-                        this.MainForm.HideLoading(true);
-                        this.MainForm.MsgError(ex.Message);
-                    }));
+                    ShowLoadError(ex, true);
                 }
             }) { IsBackground = true }.Start();
         }
@@ -950,11 +946,7 @@ namespace ValmeRio.View
                 }
                 catch (Exception ex)
                 {
-                    Invoke(new MethodInvoker(() =>
-                    {
-                        this.MainForm.HideLoading(true);
-                        this.MainForm.MsgError(ex.Message);
-                    }));
+                    ShowLoadError(ex, true);
                 }
             }) { IsBackground = true }.Start();
 
